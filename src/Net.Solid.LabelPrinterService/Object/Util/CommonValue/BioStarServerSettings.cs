@@ -1,0 +1,11 @@
+using System;
+
+namespace Retail.Object.CommonValue
+{
+    class BioStarServerSettings
+    {
+        public BioStarServerSettings()
+        {
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using Retail.Object.Properties;
+
+namespace Retail.Object
+{
+    [Serializable]
+    public enum DBLocation
+    {
+        Local = 0,
+        Remote = 1
+    }
+
+    [Serializable]
+    public enum DBKind
+    {
+        POS = 0,
+        BackOffice = 1,
+        Custom = 2
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Retail.Object
+{
+    public interface IPrintFormat
+    {
+        void ConvertPrintFormat();
+    }
+}

@@ -1,0 +1,6 @@
+using System;
+
+namespace Retail.Object
+{
+    public delegate void UsbCheckCallback(bool bUsbStatus);
+}

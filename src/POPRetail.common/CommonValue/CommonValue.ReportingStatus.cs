@@ -1,0 +1,12 @@
+using System;
+
+namespace Retail.Object
+{
+    public enum ReportingStatusEnum
+    {
+        Pending,
+        Reported,
+        Failed,
+        Discarded
+    }
+}

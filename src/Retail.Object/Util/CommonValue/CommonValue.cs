@@ -1,0 +1,12 @@
+using System;
+
+namespace Retail.Object
+{
+    public enum ReportEngineEnum
+    {
+        Raw,
+        SSRS,
+        Crystal,
+        DevExpress
+    }
+}

@@ -1,0 +1,217 @@
+using System;
+using System.Linq;
+using System.IO;
+using System.Diagnostics;
+using System.Windows.Forms;
+
+using Retail.DataAccess;
+using Retail.Util;
+
+namespace Retail.Object
+{
+    [Serializable()]
+    public class SystemUpdate
+    {
+        private static SystemUpdate m_SystemUpdate;
+
+        private SystemUpdate() { }
+
+        public static SystemUpdate Instance
+        {
+            get
+            {
+                if (m_SystemUpdate == null)
+                {
+                    m_SystemUpdate = new SystemUpdate();
+                }
+                return m_SystemUpdate;
+            }
+        }
+
+        public string IsAutoUpdate { get; set; }
+        public string UpdateServerURL { get; set; }
+        public string IsSchemaUpdate { get; set; }
+
+
+        public void SaveUpdateINI()
+        {
+            try
+            {
+                string strPath = Path.Combine(LoginSystem.Instance.AppPath, "Update.ini");
+                FileUtil.Instance.WriteIniFile("INFO", "URL", UpdateServerURL, strPath);
+            }
+            catch
+            {
+                throw;
+            }
+        }
+
+        public string MakeUrl()
+        {
+            try
+            {
+                string strUrl = UpdateServerURL;
+
+                if (!strUrl.Contains("http://"))
+                {
+                    strUrl = string.Format("http://{0}", strUrl);
+                }
+
+                if (!strUrl.Contains("/Retail.UpdateService"))
+                {
+                    strUrl = strUrl + "/Retail.UpdateService";
+                }
+
+                if (!strUrl.Contains("/UpdateService.asmx"))
+                {
+                    strUrl = strUrl + "/UpdateService.asmx";
+                }
+
+                return strUrl;
+            }
+            catch
+            {
+                throw;
+            }
+        }
+
+        public void GetUpdateProgram(byte[] updatefile)
+        {
+            try
+            {
+                if (updatefile == null || updatefile.Length == 0)
+                {
+                    return;
+                }
+
+                string strPath = Path.Combine(LoginSystem.Instance.AppPath, "Retail.Update.exe");
+
+                if (File.Exists(strPath))
+                {
+                    File.Delete(strPath);
+                }
+
+                File.WriteAllBytes(strPath, updatefile);
+            }
+            catch
+            {
+                throw;
+            }
+        }
+
+        public bool CheckFileVersion(string versionxml)
+        {
+            try
+            {
+                VersionObject versionobject = (VersionObject)ObjectUtil.Instance.ConvertXmlString(typeof(VersionObject), versionxml);
+
+                foreach (FileObject fileobject in versionobject.FileList)
+                {
+                    if (fileobject.FileName == string.Empty) continue;
+
+                    string updatepath = string.Format("{0}\\{1}\\{2}", LoginSystem.Instance.AppPath, fileobject.FileLocation, fileobject.FileName);
+
+                    if (!File.Exists(updatepath))
+                    {
+                        return true;
+                    }
+
+                    FileInfo Info = new FileInfo(updatepath);
+
+                    FileVersionInfo VersionInfo = FileVersionInfo.GetVersionInfo(updatepath);
+
+                    if (ConvertUtil.Instance.ToString(fileobject.FileVersion) != ConvertUtil.Instance.ToString(VersionInfo.FileVersion))
+                    {
+                        return true;
+                    }
+
+                    if (ConvertUtil.Instance.ToString(fileobject.FileVersion) == string.Empty)
+                    {
+                        DateTime LastTime = DateUtil.Instance.ToDateTime(fileobject.LastWriteTime);
+                        string mainstirng = DateUtil.Instance.GetFormatString(LastTime, DateUtil.DateTimeFormat.Seconds);
+                        string updatestring = DateUtil.Instance.GetFormatString(Info.LastWriteTime, DateUtil.DateTimeFormat.Seconds);
+
+                        if (mainstirng != updatestring)
+                        {
+                            return true;
+                        }
+                        else
+                        {
+                            if (fileobject.FileSize != Info.Length)
+                            {
+                                return true;
+                            }
+                        }
+                    }
+                }
+
+                return false;
+            }
+            catch
+            {
+                throw;
+            }
+        }
+
+        public bool CheckUpdateProgram(string versionxml)
+        {
+            try
+            {
+                VersionObject versionobject = (VersionObject)ObjectUtil.Instance.ConvertXmlString(typeof(VersionObject), versionxml);
+
+                if (versionobject == null || versionobject.MainVersion == string.Empty)
+                {
+                    return false;
+                }
+
+                string updatepath = string.Format("{0}\\Retail.Update.exe", LoginSystem.Instance.AppPath);
+
+                if (!File.Exists(updatepath))
+                {
+                    return true;
+                }
+
+                FileVersionInfo VersionInfo = FileVersionInfo.GetVersionInfo(updatepath);
+
+                if (ConvertUtil.Instance.ToString(versionobject.MainVersion) != ConvertUtil.Instance.ToString(VersionInfo.FileVersion))
+                {
+                    return true;
+                }
+
+                return false;
+            }
+            catch
+            {
+                throw;
+            }
+        }
+
+        public void ShellUpdateProgram(string programtype)
+        {
+            try
+            {
+                if ((SystemUtil.Instance.CheckProcessCount("Retail.Main.POS") > 0 && programtype != "P") ||
+                    (SystemUtil.Instance.CheckProcessCount("Retail.Main.BackOffice") > 0 && programtype != "B"))
+                {
+                    throw new JalvaNiaException(LoginLanguage.Instance.GetValue("5003"));
+                }
+
+                using (Process process = new Process())
+                {
+                    process.StartInfo.FileName = string.Format("{0}\\Retail.Update.exe", LoginSystem.Instance.AppPath);
+                    process.StartInfo.WorkingDirectory = LoginSystem.Instance.AppPath;
+                    process.StartInfo.Arguments = string.Format("{0} {1} {2} {3}",
+                                                                SystemUpdate.Instance.UpdateServerURL,
+                                                                programtype,
+                                                                LoginEmployee.Instance.LoginID,
+                                                                LoginEmployee.Instance.LoginPwd);
+                    process.Start();
+                }
+            }
+            catch
+            {
+                throw;
+            }
+        }
+    }
+}
