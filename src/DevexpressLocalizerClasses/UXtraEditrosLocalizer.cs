@@ -2,7 +2,6 @@ namespace Retail.Object.DevexpressLocalizerClasses
 {
     using System;
     using DevExpress.XtraEditors.Controls;
-    using DevExpress.Utils.Commands;
 
     public class UXtraEditrosLocalizer : DevExpress.XtraEditors.Controls.Localizer
     {

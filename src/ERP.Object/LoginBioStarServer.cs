@@ -1,10 +1,7 @@
 using DevExpress.XtraEditors;
 using POPSRetailAPI.BioStar.API;
 using POPSRetailAPI.BioStar.DTOs;
-using Retail.DataAccess.DataAccessNew;
 using Retail.Util;
-using r4nd_class;
-using Retail.ResourceLibrary;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -61,7 +58,7 @@ namespace Retail.Object
             dynamic u = new System.Dynamic.ExpandoObject();
 
             u.user_id = log.Customer_Code;
-            u.user_group_id = new c<string>("1");
+            u.user_group_id = new { id = "1" };
             u.disabled = ConvertUtil.Instance.ToBoolean(log.CustmerHided);
             u.start_datetime = DateTime.Now;
             u.expiry_datetime = DateTime.Now.AddDays(CustomersSyncOptions.ActiveDates);
@@ -77,7 +74,7 @@ namespace Retail.Object
                 u.phone = ReplacingC.ReplaceCharacters(log.Phone, CustomersSyncOptions.ReplacingPhoneChars);
             }
 
-            u.fingerprint_templates = fingerPrints?.Select(f => new g<string, string, bool, bool>(f.template0, f.template1, false, true)).ToArray();
+            u.fingerprint_templates = fingerPrints?.Select(f => new { template0 = f.template0, template1 = f.template1, finger_mask = false, isNew = true }).ToArray();
 
             return await API.CreateNewUser(u, cancellationToken: cancellationToken);
 
@@ -126,7 +123,7 @@ namespace Retail.Object
         {
 
 
-            public static bool IsActive => APIServerOptions.IsActive && APIServerOptions.IsSyncEnabled && CustomerSyncOptions != E_CustomerSyncOptions.None;
+            public static bool IsActive => APIServerOptions.IsActive && APIServerOptions.IsSyncEnabled && CustomerSyncOptions != E_CustomerSyncOptions.Disabled;
 
             public static E_CustomerSyncOptions CustomerSyncOptions => (E_CustomerSyncOptions)ConvertUtil.Instance.ToInt32(VarObject.g_BasInfo.GetBASD("A0224").Field2);
 

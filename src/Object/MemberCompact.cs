@@ -1,6 +1,5 @@
 using System;
 using Retail.Util;
-using Retail.Resource;
 
 namespace Retail.Object
 {

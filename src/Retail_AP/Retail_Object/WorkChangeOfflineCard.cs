@@ -1,5 +1,4 @@
 using System;
-using Retail.Resource;
 using Retail.Util;
 
 namespace Retail.Object

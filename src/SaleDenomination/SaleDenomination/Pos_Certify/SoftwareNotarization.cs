@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 using System.Data.SqlClient;
 using Retail.Device;
 using Retail.DataAccess;
-using Retail.Device.ClientManager;
 using Retail.Object;
 
 namespace Retail.Object

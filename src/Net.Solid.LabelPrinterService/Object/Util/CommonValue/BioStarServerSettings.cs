@@ -1,6 +1,6 @@
 using System;
 
-namespace Retail.Object.CommonValue
+namespace Retail.Object
 {
     class BioStarServerSettings
     {

@@ -1,5 +1,4 @@
 using System;
-using Retail.Object.Properties;
 
 namespace Retail.Object
 {

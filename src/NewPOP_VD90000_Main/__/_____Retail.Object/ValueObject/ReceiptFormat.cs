@@ -1,4 +1,3 @@
-using Retail.Object.Base;
 using System;
 
 namespace Retail.Object

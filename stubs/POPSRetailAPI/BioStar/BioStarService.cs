@@ -1,0 +1,351 @@
+// Stand-in for the POPSRetailAPI Suprema BioStar 2 access-control REST client (BioStarService): the BioStar server is not here, and what a real server would check (the login, the account's rights, user groups, template quality) is out of reach; users are kept in memory by user_id.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Reflection;
+using System.Threading;
+using System.Threading.Tasks;
+using POPSRetailAPI.BioStar.DTOs;
+
+namespace POPSRetailAPI.BioStar.API
+{
+    /// <summary>
+    /// BioStar 2 client. Config sets the server address and login; user calls need a well-formed one.
+    /// Users given as ExpandoObjects, anonymous objects or dictionaries are read field by field
+    /// (user_id, name, phone, user_group_id, disabled, start_datetime, expiry_datetime, fingerprint_templates).
+    /// </summary>
+    public class BioStarService
+    {
+        private static readonly BioStarService instance = new BioStarService();
+
+        private readonly object sync = new object();
+        private readonly Dictionary<string, BS_User> users = new Dictionary<string, BS_User>();
+        private string userName;
+        private string password;
+        private string baseUrl;
+
+        private BioStarService()
+        {
+        }
+
+        public static BioStarService Instance
+        {
+            get { return instance; }
+        }
+
+        /// <summary>Sets the login and server address used by the user calls.</summary>
+        public void Config(string user, string pwd, string baseUrl)
+        {
+            lock (sync)
+            {
+                userName = user;
+                password = pwd;
+                this.baseUrl = baseUrl;
+            }
+        }
+
+        /// <summary>
+        /// True for a non-empty user and password, an absolute http(s) address and a positive timeout.
+        /// The login itself would be checked by the server, which is out of reach.
+        /// </summary>
+        public Task<bool> TestConfig(string user, string pwd, string baseUrl, int timeoutSec, CancellationToken? cancellationToken = null)
+        {
+            return Run(cancellationToken, () => timeoutSec > 0 && IsWellFormed(user, pwd, baseUrl));
+        }
+
+        /// <summary>Stores a new user; false when it has no user_id or the user_id is already held.</summary>
+        public Task<bool> CreateNewUser(dynamic user, CancellationToken? cancellationToken = null)
+        {
+            object source = user;
+            return Run(cancellationToken, () =>
+            {
+                if (source == null)
+                    throw new ArgumentNullException(nameof(user));
+
+                string userId = ReadText(source, "user_id");
+                if (string.IsNullOrWhiteSpace(userId))
+                    return false;
+
+                BS_User created = new BS_User();
+                created.user_id = userId;
+                Apply(created, source);
+
+                lock (sync)
+                {
+                    EnsureConfigured();
+                    if (users.ContainsKey(userId))
+                        return false;
+                    users.Add(userId, created);
+                }
+                return true;
+            });
+        }
+
+        /// <summary>The stored user (a copy), or null for an unknown user_id.</summary>
+        public Task<BS_User> GetSingleUserAsync(string userId, CancellationToken? cancellationToken = null)
+        {
+            return Run(cancellationToken, () =>
+            {
+                lock (sync)
+                {
+                    EnsureConfigured();
+                    BS_User stored;
+                    if (userId == null || !users.TryGetValue(userId, out stored))
+                        return null;
+                    return Copy(stored);
+                }
+            });
+        }
+
+        /// <summary>
+        /// Replaces the fields the given object has on the stored user (the user_id stays);
+        /// a fingerprint_templates field replaces the whole list. False for an unknown user_id.
+        /// </summary>
+        public Task<bool> UpdateUserDetails(string userId, dynamic user, CancellationToken? cancellationToken = null)
+        {
+            object source = user;
+            return Run(cancellationToken, () =>
+            {
+                if (source == null)
+                    throw new ArgumentNullException(nameof(user));
+
+                lock (sync)
+                {
+                    EnsureConfigured();
+                    BS_User stored;
+                    if (userId == null || !users.TryGetValue(userId, out stored))
+                        return false;
+
+                    BS_User updated = Copy(stored);
+                    Apply(updated, source);
+                    users[userId] = updated;
+                }
+                return true;
+            });
+        }
+
+        private static Task<T> Run<T>(CancellationToken? cancellationToken, Func<T> work)
+        {
+            if (cancellationToken.HasValue && cancellationToken.Value.IsCancellationRequested)
+                return Task.FromCanceled<T>(cancellationToken.Value);
+
+            try
+            {
+                return Task.FromResult(work());
+            }
+            catch (Exception ex)
+            {
+                return Task.FromException<T>(ex);
+            }
+        }
+
+        private static bool IsWellFormed(string user, string pwd, string url)
+        {
+            if (string.IsNullOrWhiteSpace(user) || string.IsNullOrEmpty(pwd) || string.IsNullOrWhiteSpace(url))
+                return false;
+
+            Uri uri;
+            if (!Uri.TryCreate(url.Trim(), UriKind.Absolute, out uri))
+                return false;
+
+            return (uri.Scheme == Uri.UriSchemeHttp || uri.Scheme == Uri.UriSchemeHttps) && uri.Host.Length > 0;
+        }
+
+        private void EnsureConfigured()
+        {
+            if (!IsWellFormed(userName, password, baseUrl))
+                throw new InvalidOperationException("BioStar server is not configured: call Config with a user, a password and an http(s) address");
+        }
+
+        private static void Apply(BS_User target, object source)
+        {
+            object value;
+            if (TryRead(source, "name", out value))
+                target.name = ToText(value);
+            if (TryRead(source, "phone", out value))
+                target.phone = ToText(value);
+            if (TryRead(source, "user_group_id", out value))
+                target.user_group_id = ToGroupId(value);
+            if (TryRead(source, "disabled", out value))
+                target.disabled = ToBool(value);
+            if (TryRead(source, "start_datetime", out value))
+                target.start_datetime = ToDateTime(value);
+            if (TryRead(source, "expiry_datetime", out value))
+                target.expiry_datetime = ToDateTime(value);
+            if (TryRead(source, "fingerprint_templates", out value))
+                target.fingerprint_templates = ToTemplates(value);
+        }
+
+        private static BS_User Copy(BS_User user)
+        {
+            BS_User copy = new BS_User();
+            copy.user_id = user.user_id;
+            copy.name = user.name;
+            copy.phone = user.phone;
+            copy.user_group_id = user.user_group_id;
+            copy.disabled = user.disabled;
+            copy.start_datetime = user.start_datetime;
+            copy.expiry_datetime = user.expiry_datetime;
+            if (user.fingerprint_templates != null)
+                copy.fingerprint_templates = user.fingerprint_templates.ConvertAll(Copy);
+            return copy;
+        }
+
+        private static BS_FingerprintTemplate Copy(BS_FingerprintTemplate template)
+        {
+            if (template == null)
+                return null;
+
+            BS_FingerprintTemplate copy = new BS_FingerprintTemplate();
+            copy.finger_index = template.finger_index;
+            copy.template0 = template.template0;
+            copy.template1 = template.template1;
+            copy.finger_mask = template.finger_mask;
+            copy.isNew = template.isNew;
+            return copy;
+        }
+
+        private static List<BS_FingerprintTemplate> ToTemplates(object value)
+        {
+            List<BS_FingerprintTemplate> templates = new List<BS_FingerprintTemplate>();
+            if (value == null)
+                return templates;
+
+            IEnumerable items = value as IEnumerable;
+            if (items == null || value is string || value is IDictionary)
+                throw new FormatException("fingerprint_templates must be a list of templates");
+
+            foreach (object item in items)
+            {
+                if (item == null)
+                    continue;
+
+                BS_FingerprintTemplate template = item as BS_FingerprintTemplate;
+                if (template != null)
+                {
+                    templates.Add(Copy(template));
+                    continue;
+                }
+
+                object field;
+                template = new BS_FingerprintTemplate();
+                if (TryRead(item, "finger_index", out field))
+                    template.finger_index = ToText(field);
+                if (TryRead(item, "template0", out field))
+                    template.template0 = ToText(field);
+                if (TryRead(item, "template1", out field))
+                    template.template1 = ToText(field);
+                if (TryRead(item, "finger_mask", out field))
+                    template.finger_mask = ToText(field);
+                if (TryRead(item, "isNew", out field))
+                    template.isNew = ToBool(field);
+                templates.Add(template);
+            }
+            return templates;
+        }
+
+        private static string ReadText(object source, string name)
+        {
+            object value;
+            return TryRead(source, name, out value) ? ToText(value) : null;
+        }
+
+        private static bool TryRead(object source, string name, out object value)
+        {
+            value = null;
+            if (source == null)
+                return false;
+
+            IDictionary<string, object> expando = source as IDictionary<string, object>;
+            if (expando != null)
+                return expando.TryGetValue(name, out value);
+
+            IDictionary dictionary = source as IDictionary;
+            if (dictionary != null)
+            {
+                if (!dictionary.Contains(name))
+                    return false;
+                value = dictionary[name];
+                return true;
+            }
+
+            Type type = source.GetType();
+            PropertyInfo property = type.GetProperty(name, BindingFlags.Public | BindingFlags.Instance);
+            if (property != null && property.CanRead && property.GetIndexParameters().Length == 0)
+            {
+                value = property.GetValue(source, null);
+                return true;
+            }
+
+            FieldInfo field = type.GetField(name, BindingFlags.Public | BindingFlags.Instance);
+            if (field != null)
+            {
+                value = field.GetValue(source);
+                return true;
+            }
+            return false;
+        }
+
+        private static string ToText(object value)
+        {
+            if (value == null)
+                return null;
+            if (value is bool)
+                return (bool)value ? "true" : "false";
+
+            IFormattable formattable = value as IFormattable;
+            if (formattable != null)
+                return formattable.ToString(null, CultureInfo.InvariantCulture);
+            return value.ToString();
+        }
+
+        private static string ToGroupId(object value)
+        {
+            if (value == null)
+                return null;
+            if (value is string || value.GetType().IsPrimitive)
+                return ToText(value);
+
+            object id;
+            if (TryRead(value, "id", out id))
+                return ToText(id);
+            throw new FormatException("user_group_id must be an id or an object with an id");
+        }
+
+        private static bool ToBool(object value)
+        {
+            if (value == null)
+                return false;
+            if (value is bool)
+                return (bool)value;
+
+            string text = value as string;
+            if (text != null)
+            {
+                text = text.Trim();
+                if (text == "1")
+                    return true;
+                if (text == "0" || text.Length == 0)
+                    return false;
+                return bool.Parse(text);
+            }
+            return Convert.ToBoolean(value, CultureInfo.InvariantCulture);
+        }
+
+        private static DateTime? ToDateTime(object value)
+        {
+            if (value == null)
+                return null;
+            if (value is DateTime)
+                return (DateTime)value;
+            if (value is DateTimeOffset)
+                return ((DateTimeOffset)value).LocalDateTime;
+
+            string text = value as string;
+            if (text != null)
+                return text.Trim().Length == 0 ? (DateTime?)null : DateTime.Parse(text, CultureInfo.InvariantCulture);
+            return Convert.ToDateTime(value, CultureInfo.InvariantCulture);
+        }
+    }
+}
