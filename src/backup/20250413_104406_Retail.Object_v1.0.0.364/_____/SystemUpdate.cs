@@ -52,7 +52,7 @@ namespace Retail.Object
             {
                 string strUrl = UpdateServerURL;
 
-                if (!strUrl.Contains("http://"))
+                if (!strUrl.Contains("http://") && !strUrl.Contains("https://"))
                 {
                     strUrl = string.Format("http://{0}", strUrl);
                 }
@@ -109,7 +109,7 @@ namespace Retail.Object
                 {
                     if (fileobject.FileName == string.Empty) continue;
 
-                    string updatepath = string.Format("{0}\\{1}\\{2}", LoginSystem.Instance.AppPath, fileobject.FileLocation, fileobject.FileName);
+                    string updatepath = Path.Combine(LoginSystem.Instance.AppPath, fileobject.FileLocation, fileobject.FileName);
 
                     if (!File.Exists(updatepath))
                     {
@@ -164,7 +164,7 @@ namespace Retail.Object
                     return false;
                 }
 
-                string updatepath = string.Format("{0}\\Retail.Update.exe", LoginSystem.Instance.AppPath);
+                string updatepath = Path.Combine(LoginSystem.Instance.AppPath, "Retail.Update.exe");
 
                 if (!File.Exists(updatepath))
                 {
@@ -198,7 +198,7 @@ namespace Retail.Object
 
                 using (Process process = new Process())
                 {
-                    process.StartInfo.FileName = string.Format("{0}\\Retail.Update.exe", LoginSystem.Instance.AppPath);
+                    process.StartInfo.FileName = Path.Combine(LoginSystem.Instance.AppPath, "Retail.Update.exe");
                     process.StartInfo.WorkingDirectory = LoginSystem.Instance.AppPath;
                     process.StartInfo.Arguments = string.Format("{0} {1} {2} {3}",
                                                                 SystemUpdate.Instance.UpdateServerURL,
