@@ -909,7 +909,7 @@ namespace Retail.Object
                                 this.Print_POSD_RESERV_PatternDayNumber = Util.ConvertUtil.Instance.ToString(recurrence.DayNumber);
                                 SetWeekOfMonthStr();
 
-                                this.Print_POSD_RESERV_PatternDayNumber = Util.ConvertUtil.Instance.ToString(recurrence.Month);
+                                this.Print_POSD_RESERV_PatternDayNumber = Util.ConvertUtil.Instance.ToString(recurrence.DayNumber);
                                 this.Print_POSD_RESERV_PatternMonthNumber = recurrence.Month.ToString();
                                 break;
                             case RecurrenceType.Daily:

@@ -159,7 +159,7 @@ namespace Retail.Object
                         int endTime = Retail.Util.ConvertUtil.Instance.ToInt32(VarObject.g_BasInfo.GetBASD("A0160").Field1);
                         DateTime timeOfDay = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, endTime, 0, 0);
 
-                        if (timeOfDay > Retail.Util.DateUtil.Instance.ToDateTime(menu.LastSendedTime))
+                        if (DateTime.Now >= timeOfDay && timeOfDay > Retail.Util.DateUtil.Instance.ToDateTime(menu.LastSendedTime))
                         {
                             return true;
                         }

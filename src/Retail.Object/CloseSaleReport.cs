@@ -53,7 +53,7 @@ namespace Retail.Object
 
             try
             {
-                strFilePath = string.Format(@"{0}\", Locateion);
+                strFilePath = Locateion + Path.DirectorySeparatorChar;
                 strFileName = "";
 
                 //디렉토리가 없을 경우 만든다.
@@ -137,7 +137,7 @@ namespace Retail.Object
 
             try
             {
-                strFilePath = string.Format(@"{0}\", Locateion);
+                strFilePath = Locateion + Path.DirectorySeparatorChar;
                 strFileName = "";
 
                 //디렉토리가 없을 경우 만든다.
@@ -259,7 +259,7 @@ namespace Retail.Object
             
             try
             {
-                strFilePath = string.Format(@"{0}\", Locateion);
+                strFilePath = Locateion + Path.DirectorySeparatorChar;
                 strFileName = Store_ID + "_" + HDate.Substring(2, 6) + "_D_" + HDate.Substring(6, 2);
 
                 //디렉토리가 없을 경우 만든다.
