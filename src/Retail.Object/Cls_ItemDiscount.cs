@@ -551,7 +551,7 @@ namespace Retail.Object
                 targetPOSD.SalesPrice = ConvertUtil.Instance.RoundAmount((this.ToDecimal(targetPOSD.SalesPrice) * quantity + diffamount) / quantity , 15, LoginSystem.Instance.RountType1);
                 targetPOSD.DiscountAmount = ConvertUtil.Instance.RoundAmount((this.ToDecimal(targetPOSD.DiscountAmount) - diffamount) , 15, LoginSystem.Instance.RountType1);
                 //POSDiscount 보정처리.
-                foreach(POSDiscount posdis in targetPOSD.POSDiscountList.OrderByDescending(P => P.INO))
+                foreach(POSDiscount posdis in targetPOSD.POSDiscountList.OrderByDescending(P => ConvertUtil.Instance.ToInt32(P.INO)))
                 {
                     if (posdis.DiscountSection == "1")
                     {   // 할인률

@@ -503,7 +503,7 @@ namespace Retail.Object
                             var availableqty = asc_itemlist.First(I => I.Item_CODE == newposd.Item_CODE).Qty;
                             saleqty = ItemQtyDisplayMode == "2" ? 1 : availableqty >= promotion.ApplyQuantity ? promotion.ApplyQuantity : ConvertUtil.Instance.ToInt32(availableqty);
                             apply += saleqty;
-                            if (promotion.ApplyQuantity >= apply)
+                            if (apply >= promotion.ApplyQuantity)
                             {
                                 sales = 0;
                             }

@@ -544,7 +544,7 @@ namespace Retail.Object
             {
                 var list = new List<POSTaxGroup>();
 
-                list = POSTaxGroupList.OrderByDescending(p => p.Rate).ToList();
+                list = POSTaxGroupList.OrderByDescending(p => ConvertUtil.Instance.ToDouble(p.Rate)).ToList();
 
                 POSTaxGroupList.Clear();
                 POSTaxGroupList = list;

@@ -388,14 +388,15 @@ namespace Retail.Object
                 {
                     if (tax.HIDE.Equals("0"))
                     {
-                        decimal vat = GetPriceVat(beforevat, ref price, tax, TaxGbn);
+                        decimal taxprice = price;
+                        decimal vat = GetPriceVat(beforevat, ref taxprice, tax, TaxGbn);
                         beforevat += vat;
 
                         var postax = new POSTAX
                         {
                             SNO = Util.ConvertUtil.Instance.ToInt32(posdsno),
                             Tax_Code = tax.Tax_Code,
-                            TaxTargetAmount = Util.ConvertUtil.Instance.RoundAmount(quantity * price, 15, LoginSystem.Instance.RountType1),
+                            TaxTargetAmount = Util.ConvertUtil.Instance.RoundAmount(quantity * taxprice, 15, LoginSystem.Instance.RountType1),
                             FullTax = Util.ConvertUtil.Instance.RoundAmount(quantity * vat, 15, LoginSystem.Instance.RountType1),
                             Tax = Util.ConvertUtil.Instance.RoundAmount(quantity * vat, 15, LoginSystem.Instance.RountType1),
                             Rate = tax.Rate,
