@@ -90,7 +90,7 @@ namespace Retail.Object
                     var memoryStream = new MemoryStream(A.FileData);
                     memoryStream.Seek(0, SeekOrigin.Begin);
 
-                    AddStreams.Add(Tuple.Create(A.FileName, memoryStream));
+                    attachments.Add(new Attachment(memoryStream, A.FileName));
                 });
 
                 AddStreams.ForEach(stream =>
@@ -133,7 +133,7 @@ namespace Retail.Object
                 {
                     if (file.Trim() != string.Empty && File.Exists(file.Trim()))
                     {
-                        filesPair.Add(file.Split('\\')[file.Split('\\').Length - 1], File.ReadAllBytes(file));
+                        filesPair.Add(Path.GetFileName(file), File.ReadAllBytes(file));
                     }
                 });
 

@@ -150,7 +150,7 @@ namespace Retail.Object
                 if (itemcodelist.Count == 0)
                     return;
 
-                string addonfile = string.Format(@"{0}\{1}", Application.StartupPath, ModuleStyleManagement);
+                string addonfile = Path.Combine(Application.StartupPath, ModuleStyleManagement);
                 if (!File.Exists(addonfile))
                     throw new JalvaNiaException("Not Registered Assembly File!");
                 Form f_frmTransferStyle = Assembly.LoadFile(addonfile)
@@ -170,7 +170,7 @@ namespace Retail.Object
         {
             try
             {
-                string addonfile = string.Format(@"{0}\{1}", Application.StartupPath, ModuleStyleManagement);
+                string addonfile = Path.Combine(Application.StartupPath, ModuleStyleManagement);
                 if (!File.Exists(addonfile))
                     throw new JalvaNiaException("Not Registered Assembly File!");
                 Form f_frmItemMovement = Assembly.LoadFile(addonfile)
@@ -190,7 +190,7 @@ namespace Retail.Object
         {
             try
             {
-                string addonfile = string.Format(@"{0}\{1}", Application.StartupPath, ModuleStyleManagement);
+                string addonfile = Path.Combine(Application.StartupPath, ModuleStyleManagement);
                 if (!File.Exists(addonfile))
                     throw new JalvaNiaException("Not Registered Assembly File!");
                 Form f_frmStoreInvertory = Assembly.LoadFile(addonfile)
@@ -216,7 +216,7 @@ namespace Retail.Object
                 if (!UseWebCamera)
                     return null;
 
-                string addonfile = string.Format(@"{0}\{1}", Application.StartupPath, ModuleWebCamera);
+                string addonfile = Path.Combine(Application.StartupPath, ModuleWebCamera);
                 if (!File.Exists(addonfile))
                     throw new JalvaNiaException("Not Registered Assembly File!");
                 Form f = Assembly.LoadFile(addonfile)
@@ -409,7 +409,7 @@ namespace Retail.Object
         {
             try
             {
-                string addonfile = string.Format(@"{0}\{1}", Application.StartupPath, ModuleMailService);
+                string addonfile = Path.Combine(Application.StartupPath, ModuleMailService);
                 if (!File.Exists(addonfile))
                     throw new JalvaNiaException("Not Registered Assembly File!");
 

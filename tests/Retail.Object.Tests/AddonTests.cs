@@ -1,0 +1,108 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Retail.Object;
+using Xunit;
+
+namespace Retail.Object.Tests
+{
+    public class AddonTests
+    {
+        // J14: add-on files present and fully allowed: menus on, style windows show their arguments, the camera gives its image
+        [Fact]
+        public void AddonWindowsOpenFromTheirFiles()
+        {
+            Addons.Login();
+            SystemMenu menu = SystemMenu.Instance;
+            Assert.True(menu.UseWebCamera && menu.UseStyleManagement && menu.UseMailService);
+
+            var shown = new List<string>();
+            EventHandler close = (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Namespace == "Addon.StyleManagement").ToList())
+                {
+                    shown.Add(f.Text);
+                    f.Close();
+                }
+            };
+            Application.Idle += close;
+            try
+            {
+                using (var owner = new Form())
+                {
+                    menu.StyleManagement_frmTransferStyle("S1", new List<string> { "I1", "I2" }, "W1", owner);
+                    menu.StyleManagement_frmTransferStyle("S1", new List<string>(), "W1", owner);
+                    menu.StyleManagement_frmItemMovement("I3", owner);
+                    menu.StyleManagement_frmStoreInvertory("I4", owner);
+                }
+            }
+            finally
+            {
+                Application.Idle -= close;
+            }
+            Assert.Equal(new[] { "frmTransferStyle: I1,I2 S1 W1", "frmItemMovement: I3", "frmStoreInvertory: I4" }, shown);
+
+            Image image = menu.WebCamera_frmWebCameraCapture();
+            Assert.Equal(new Size(320, 240), image.Size);
+        }
+
+        // add-on files missing: menus off, no mail sent, no image, style windows refused
+        [Fact]
+        public void MissingAddonFilesLeaveTheMenusOff()
+        {
+            using (var sink = new SmtpSink())
+            {
+                Addons.Login(sink.Port, filePrefix: "Missing.");
+                SystemMenu menu = SystemMenu.Instance;
+                Assert.False(menu.UseWebCamera || menu.UseStyleManagement || menu.UseMailService);
+
+                menu.MailService_Send("a@shop.test", "T", "B");
+                Assert.False(sink.Mails.TryTake(out _, 0));
+                Assert.Null(menu.WebCamera_frmWebCameraCapture());
+                Assert.Throws<JalvaNiaException>(() => menu.StyleManagement_frmItemMovement("I1", null));
+            }
+        }
+
+        [Theory]
+        [InlineData(null)]  // no right for the menus
+        [InlineData("1")]   // a right below full use
+        public void AddonsNeedFullUseRight(string level)
+        {
+            Addons.Login(level: level);
+            SystemMenu menu = SystemMenu.Instance;
+            Assert.False(menu.UseWebCamera || menu.UseStyleManagement || menu.UseMailService);
+        }
+
+        [Fact]
+        public void TrainingModeTurnsOnlyMailOff()
+        {
+            LoginPOS.Instance.IsTraningMode = true;
+            try
+            {
+                Addons.Login();
+                SystemMenu menu = SystemMenu.Instance;
+                Assert.True(menu.UseWebCamera && menu.UseStyleManagement);
+                Assert.False(menu.UseMailService);
+            }
+            finally
+            {
+                LoginPOS.Instance.IsTraningMode = false;
+            }
+        }
+
+        // the licence registers no add-on: a menu with an expansion code loses its right, the others keep theirs
+        [Fact]
+        public void LicenceRefusesTheExpansionCodedMenu()
+        {
+            Assert.False(LoginSystem.Instance.CheckMenuByExpansionCode("WEBCAM"));
+            List<RoleMenuControl> rights = Addons.Login(cameraExpansionCode: "WEBCAM");
+            SystemMenu menu = SystemMenu.Instance;
+
+            Assert.Equal(new[] { "100568", "100579" }, rights.Select(r => r.MenuID));
+            Assert.False(menu.UseWebCamera);
+            Assert.True(menu.UseStyleManagement && menu.UseMailService);
+        }
+    }
+}
