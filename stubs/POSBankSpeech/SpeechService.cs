@@ -35,8 +35,12 @@ namespace POSBankSpeech
             {
                 groups.Clear();
                 isOpen = true;
+                Language = language;
             }
         }
+
+        /// <summary>The language given to CreateInstance.</summary>
+        public SpeechEnum.E_Language Language { get; private set; }
 
         public bool CheckSpeechRecognizer()
         {
