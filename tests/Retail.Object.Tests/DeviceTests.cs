@@ -139,17 +139,16 @@ namespace Retail.Object.Tests
 
         // setting per track: use, start sentinel, end sentinel, start index
         [Theory]
-        [InlineData("1", "%B4111111111111111^KIM/MINSU^2512101?", "/4111111111111111^KIM/MINSU^2512101?")] // start index never used: only the start sentinel becomes "/"
-        [InlineData("2", ";4111111111111111=2512101?", "4111111111111111=2512101")]
-        [InlineData("2", ";4111111111111111=2512101", ";4111111111111111=2512101")]  // no end sentinel: kept
-        [InlineData("2", ";", ";")]                                                    // shorter than the sentinels
-        [InlineData("3", "+123?", "+123?")]                                            // track 3 is read but not cut
-        public void MSRCutsTheTrackBySetting(string track, string input, string output)
+        [InlineData("1", "1", "%B4111111111111111^KIM/MINSU^2512101?", "/4111111111111111^KIM/MINSU^2512101?")] // start index never used: only the start sentinel becomes "/"
+        [InlineData("2", "1", ";4111111111111111=2512101?", "4111111111111111=2512101")]
+        [InlineData("2", "1", ";4111111111111111=2512101", ";4111111111111111=2512101")]  // no end sentinel: kept
+        [InlineData("2", "1", ";", ";")]                                                    // shorter than the sentinels
+        [InlineData("2", "0", ";4111111111111111=2512101?", ";4111111111111111=2512101?")]  // track not in use
+        [InlineData("3", "1", "+123?", "+123?")]                                            // track 3 is read but not cut
+        public void MSRCutsTheTrackBySetting(string track, string use, string input, string output)
         {
-            LoginDevice dev = Devices(Setting(Msr, "1,%B,?,2", "1,;,?,0", "1,+,?,0"));
+            LoginDevice dev = Devices(Setting(Msr, use + ",%B,?,2", use + ",;,?,0", use + ",+,?,0"));
             Assert.Equal(output, dev.MSRInPutValue(input, track));
-            dev.POSDeviceList[0].String2 = "0,;,?,0";           // track not in use
-            Assert.Equal(";1?", dev.MSRInPutValue(";1?", "2"));
         }
 
         // VANBase's and FingerPrintBase's own Close/Dispose end the device state
