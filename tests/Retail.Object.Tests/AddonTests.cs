@@ -19,9 +19,10 @@ namespace Retail.Object.Tests
             Assert.True(menu.UseWebCamera && menu.UseStyleManagement && menu.UseMailService);
 
             var shown = new List<string>();
+            var closing = new HashSet<Form>();
             EventHandler close = (s, e) =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Namespace == "Addon.StyleManagement").ToList())
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Namespace == "Addon.StyleManagement" && closing.Add(f)).ToList())
                 {
                     shown.Add(f.Text);
                     f.Close();

@@ -17,7 +17,7 @@ namespace Retail.Object.Tests
         static void Server(string active = "1", string check = "1")
         {
             Session.Login();
-            Session.Bas("A0223", "https://127.0.0.1:8443", "admin", Secret.Encrypt("pw"), active);
+            Session.Bas("A0223", "https://127.0.0.1:8443", "admin", Session.Encrypt("pw"), active);
             string[] sync = new string[19];
             sync[0] = "1"; sync[1] = "1"; sync[4] = "30";
             sync[14] = "-¥"; sync[15] = "#¥ƒ!¥.";
@@ -129,23 +129,6 @@ namespace Retail.Object.Tests
             Assert.Equal(new[] { "M1", new string('n', 45), "010" }, new[] { user.user_id, user.name, user.phone });
             Assert.Equal(new[] { "A", "A0", "A1", "false" }, new[] { template.finger_index, template.template0, template.template1, template.finger_mask });
             Assert.Null((BS_User)(Member)null);
-        }
-    }
-
-    /// <summary> EncryptUtil.DecryptString's counterpart: the password as the back office stores it. </summary>
-    internal static class Secret
-    {
-        public static string Encrypt(string text)
-        {
-            using (Aes aes = Aes.Create())
-            using (var key = new Rfc2898DeriveBytes("POPs Retail", Encoding.ASCII.GetBytes("Retail.Util.EncryptUtil"), 1000))
-            {
-                aes.Key = key.GetBytes(32);
-                aes.IV = key.GetBytes(16);
-                byte[] data = Encoding.UTF8.GetBytes(text);
-                using (ICryptoTransform encryptor = aes.CreateEncryptor())
-                    return Convert.ToBase64String(encryptor.TransformFinalBlock(data, 0, data.Length));
-            }
         }
     }
 }

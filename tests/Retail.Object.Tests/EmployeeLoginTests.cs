@@ -21,19 +21,6 @@ namespace Retail.Object.Tests
             LoginLanguage.Instance.Refresh(dt);
         }
 
-        /// <summary> A stored password as the database keeps it: EncryptUtil's AES-256-CBC in base64. </summary>
-        public static string Encrypt(string plain)
-        {
-            using (Aes aes = Aes.Create())
-            using (var key = new Rfc2898DeriveBytes("POPs Retail", Encoding.ASCII.GetBytes("Retail.Util.EncryptUtil"), 1000))
-            {
-                aes.Key = key.GetBytes(32);
-                aes.IV = key.GetBytes(16);
-                byte[] data = Encoding.UTF8.GetBytes(plain);
-                return Convert.ToBase64String(aes.CreateEncryptor().TransformFinalBlock(data, 0, data.Length));
-            }
-        }
-
         /// <summary> The login query's result: one row per employee found. </summary>
         public static DataTable EmployeeRows(int count, string use = "1", string storedPassword = "pw1")
         {
@@ -41,7 +28,7 @@ namespace Retail.Object.Tests
             dt.Columns.Add("LoginID");
             dt.Columns.Add("LoginPassword");
             dt.Columns.Add("LoginUseSection");
-            for (int i = 0; i < count; i++) dt.Rows.Add("E" + i, Encrypt(storedPassword), use);
+            for (int i = 0; i < count; i++) dt.Rows.Add("E" + i, Session.Encrypt(storedPassword), use);
             return dt;
         }
 

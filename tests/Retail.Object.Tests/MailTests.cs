@@ -76,7 +76,7 @@ namespace Retail.Object.Tests
             Session.Login();
             Session.Bas("A0197", "smtp.shop.test", "587", "user", "pwd", "T", "B", "0", "pos@shop.test", "0", "1", "Shop");
             string saved = LoginSystem.Instance.POPs_dat;
-            LoginSystem.Instance.POPs_dat = Addons.TempFile("POPs.dat", "[EMAILS]\r\nNO_REPLY_EMAIL=" + Addons.Encrypt("relay.test,2525,ru,rp,No Reply,noreply@relay.test,1") + "\r\n");
+            LoginSystem.Instance.POPs_dat = Addons.TempFile("POPs.dat", "[EMAILS]\r\nNO_REPLY_EMAIL=" + Session.Encrypt("relay.test,2525,ru,rp,No Reply,noreply@relay.test,1") + "\r\n");
             try
             {
                 var s = new SMTPSettings();
@@ -255,17 +255,5 @@ namespace Retail.Object.Tests
             return Path.Combine(dir, name);
         }
 
-        /// <summary> The inverse of EncryptUtil.DecryptString, as POPs.dat entries are written. </summary>
-        public static string Encrypt(string text)
-        {
-            using (Aes aes = Aes.Create())
-            using (var key = new Rfc2898DeriveBytes("POPs Retail", Encoding.ASCII.GetBytes("Retail.Util.EncryptUtil"), 1000))
-            {
-                aes.Key = key.GetBytes(32);
-                aes.IV = key.GetBytes(16);
-                byte[] data = Encoding.UTF8.GetBytes(text);
-                return Convert.ToBase64String(aes.CreateEncryptor().TransformFinalBlock(data, 0, data.Length));
-            }
-        }
     }
 }

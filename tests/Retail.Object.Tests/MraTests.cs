@@ -23,7 +23,7 @@ namespace Retail.Object.Tests
             tables.Store.Clear();
             tables.Unit.Clear();
             tables.Updates.Clear();
-            tables.Store.Rows.Add(store, "mra", password == null ? null : Secret.Encrypt(password), "101", "certpw", "CERT", new DateTime(2030, 1, 2));
+            tables.Store.Rows.Add(store, "mra", password == null ? null : Session.Encrypt(password), "101", "certpw", "CERT", new DateTime(2030, 1, 2));
             tables.Unit.Rows.Add(store, pos, "EBS1", "PRIVATE", token, token == null ? null : "K0", expiry.HasValue ? (object)expiry.Value : DBNull.Value);
             return tables;
         }

@@ -1,4 +1,7 @@
+using System;
 using System.Collections.Generic;
+using System.Security.Cryptography;
+using System.Text;
 using Retail.Object;
 
 // the session singletons are shared: one test at a time
@@ -45,6 +48,19 @@ namespace Retail.Object.Tests
             }
             StoreTax.Instance.TaxSalesHList = new List<TaxSalesH> { head };
             StoreTax.Instance.TaxList = new List<Tax>(taxes);
+        }
+
+        /// <summary> EncryptUtil.DecryptString's counterpart: a password or setting as the back office stores it. </summary>
+        public static string Encrypt(string text)
+        {
+            using (Aes aes = Aes.Create())
+            using (var key = new Rfc2898DeriveBytes("POPs Retail", Encoding.ASCII.GetBytes("Retail.Util.EncryptUtil"), 1000))
+            {
+                aes.Key = key.GetBytes(32);
+                aes.IV = key.GetBytes(16);
+                byte[] data = Encoding.UTF8.GetBytes(text);
+                return Convert.ToBase64String(aes.CreateEncryptor().TransformFinalBlock(data, 0, data.Length));
+            }
         }
     }
 }
