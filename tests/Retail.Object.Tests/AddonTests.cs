@@ -19,30 +19,38 @@ namespace Retail.Object.Tests
             Assert.True(menu.UseWebCamera && menu.UseStyleManagement && menu.UseMailService);
 
             var shown = new List<string>();
-            var closing = new HashSet<Form>();
-            EventHandler close = (s, e) =>
+            Exception error = null;
+            // the windows get a UI thread of their own: a message left in the test thread's queue by an earlier window test can't end them
+            var ui = new System.Threading.Thread(() =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Namespace == "Addon.StyleManagement" && closing.Add(f)).ToList())
+                var closing = new HashSet<Form>();
+                var uiThread = System.Threading.Thread.CurrentThread;
+                EventHandler close = (s, e) =>
                 {
-                    shown.Add(f.Text);
-                    f.Close();
-                }
-            };
-            Application.Idle += close;
-            try
-            {
-                using (var owner = new Form())
+                    if (System.Threading.Thread.CurrentThread != uiThread) return;   // Mono raises Idle for every UI thread
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Namespace == "Addon.StyleManagement" && closing.Add(f)).ToList())
+                    {
+                        shown.Add(f.Text);
+                        f.Close();
+                    }
+                };
+                Application.Idle += close;
+                try
                 {
-                    menu.StyleManagement_frmTransferStyle("S1", new List<string> { "I1", "I2" }, "W1", owner);
-                    menu.StyleManagement_frmTransferStyle("S1", new List<string>(), "W1", owner);
-                    menu.StyleManagement_frmItemMovement("I3", owner);
-                    menu.StyleManagement_frmStoreInvertory("I4", owner);
+                    using (var owner = new Form())
+                    {
+                        menu.StyleManagement_frmTransferStyle("S1", new List<string> { "I1", "I2" }, "W1", owner);
+                        menu.StyleManagement_frmTransferStyle("S1", new List<string>(), "W1", owner);
+                        menu.StyleManagement_frmItemMovement("I3", owner);
+                        menu.StyleManagement_frmStoreInvertory("I4", owner);
+                    }
                 }
-            }
-            finally
-            {
-                Application.Idle -= close;
-            }
+                catch (Exception e) { error = e; }
+                finally { Application.Idle -= close; }
+            });
+            ui.Start();
+            ui.Join();
+            Assert.Null(error);
             Assert.Equal(new[] { "frmTransferStyle: I1,I2 S1 W1", "frmItemMovement: I3", "frmStoreInvertory: I4" }, shown);
 
             Image image = menu.WebCamera_frmWebCameraCapture();
