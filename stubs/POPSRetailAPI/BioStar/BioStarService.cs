@@ -177,32 +177,12 @@ namespace POPSRetailAPI.BioStar.API
                 target.fingerprint_templates = ToTemplates(value);
         }
 
+        /// <summary> A copy through the same reading as Apply, so stored and returned users are never shared. </summary>
         private static BS_User Copy(BS_User user)
         {
             BS_User copy = new BS_User();
             copy.user_id = user.user_id;
-            copy.name = user.name;
-            copy.phone = user.phone;
-            copy.user_group_id = user.user_group_id;
-            copy.disabled = user.disabled;
-            copy.start_datetime = user.start_datetime;
-            copy.expiry_datetime = user.expiry_datetime;
-            if (user.fingerprint_templates != null)
-                copy.fingerprint_templates = user.fingerprint_templates.ConvertAll(Copy);
-            return copy;
-        }
-
-        private static BS_FingerprintTemplate Copy(BS_FingerprintTemplate template)
-        {
-            if (template == null)
-                return null;
-
-            BS_FingerprintTemplate copy = new BS_FingerprintTemplate();
-            copy.finger_index = template.finger_index;
-            copy.template0 = template.template0;
-            copy.template1 = template.template1;
-            copy.finger_mask = template.finger_mask;
-            copy.isNew = template.isNew;
+            Apply(copy, user);
             return copy;
         }
 
@@ -221,15 +201,8 @@ namespace POPSRetailAPI.BioStar.API
                 if (item == null)
                     continue;
 
-                BS_FingerprintTemplate template = item as BS_FingerprintTemplate;
-                if (template != null)
-                {
-                    templates.Add(Copy(template));
-                    continue;
-                }
-
                 object field;
-                template = new BS_FingerprintTemplate();
+                BS_FingerprintTemplate template = new BS_FingerprintTemplate();
                 if (TryRead(item, "finger_index", out field))
                     template.finger_index = ToText(field);
                 if (TryRead(item, "template0", out field))
