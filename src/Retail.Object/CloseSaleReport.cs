@@ -153,7 +153,7 @@ namespace Retail.Object
                 {
                     if (FileInfo2.Trim() == "Date")
                     {
-                        strFileName = strFileName.Trim() + FileGubun.Trim() + System.DateTime.Now.ToString("yyyyMMddhhmmss").Substring(0, 8);
+                        strFileName = strFileName.Trim() + FileGubun.Trim() + System.DateTime.Now.ToString("yyyyMMddHHmmss").Substring(0, 8);
                     }
                     else
                     {
@@ -165,7 +165,7 @@ namespace Retail.Object
                 {
                     if (FileInfo3.Trim() == "Time")
                     {
-                        strFileName = strFileName.Trim() + FileGubun.Trim() + System.DateTime.Now.ToString("yyyyMMddhhmmss").Substring(8, 6);
+                        strFileName = strFileName.Trim() + FileGubun.Trim() + System.DateTime.Now.ToString("yyyyMMddHHmmss").Substring(8, 6);
                     }
                     else
                     {

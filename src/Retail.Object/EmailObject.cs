@@ -90,7 +90,7 @@ namespace Retail.Object
                     var memoryStream = new MemoryStream(A.FileData);
                     memoryStream.Seek(0, SeekOrigin.Begin);
 
-                    attachments.Add(new Attachment(memoryStream, A.FileName));
+                    AddStreams.Add(Tuple.Create(A.FileName, memoryStream));
                 });
 
                 AddStreams.ForEach(stream =>

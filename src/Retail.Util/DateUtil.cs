@@ -41,7 +41,7 @@ namespace Retail.Util
                 if (string.IsNullOrWhiteSpace(value)) return DateTime.MinValue;
                 DateTime ret;
                 if (DateTime.TryParseExact(value.Trim(), m_Formats, CultureInfo.InvariantCulture, DateTimeStyles.None, out ret)) return ret;
-                return DateTime.Parse(value, CultureInfo.InvariantCulture);
+                return DateTime.Parse(value, CultureInfo.CurrentCulture);
             }
             catch { throw; }
         }

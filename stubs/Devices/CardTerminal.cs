@@ -13,7 +13,6 @@ namespace Stubs.Devices
 
         public CardTerminal(POSDevice posdevice) : base(posdevice)
         {
-            VAN = "StandIn";
         }
 
         public override void Open()

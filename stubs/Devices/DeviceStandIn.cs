@@ -7,9 +7,6 @@ namespace Stubs.Devices
     {
         public bool State { get; private set; }
 
-        /// <summary> How many times Close was called. </summary>
-        public int CloseCount { get; private set; }
-
         public void Open()
         {
             State = true;
@@ -18,7 +15,6 @@ namespace Stubs.Devices
         public void Close()
         {
             State = false;
-            CloseCount++;
         }
 
         public void Dispose()

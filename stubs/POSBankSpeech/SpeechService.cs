@@ -1,7 +1,6 @@
 // Stand-in for the POSBankSpeech speech SDK's service (SpeechService: microphone + recogniser): the SDK and its audio devices are not here; recognised phrases are fed in through Recognize.
 using System;
 using System.Collections.Generic;
-using System.Text;
 using System.Windows.Forms;
 
 namespace POSBankSpeech
@@ -19,28 +18,17 @@ namespace POSBankSpeech
 
         public SpeechService(SpeechEnum.E_SpeechType speechType, SpeechEnum.E_Provider provider)
         {
-            if (!Enum.IsDefined(typeof(SpeechEnum.E_SpeechType), speechType))
-                throw new ArgumentOutOfRangeException(nameof(speechType));
-            if (!Enum.IsDefined(typeof(SpeechEnum.E_Provider), provider))
-                throw new ArgumentOutOfRangeException(nameof(provider));
         }
 
         /// <summary>Opens the recogniser and speaker for a language, starting with no phrase groups.</summary>
         public void CreateInstance(SpeechEnum.E_Language language)
         {
-            if (!Enum.IsDefined(typeof(SpeechEnum.E_Language), language))
-                throw new ArgumentOutOfRangeException(nameof(language));
-
             lock (sync)
             {
                 groups.Clear();
                 isOpen = true;
-                Language = language;
             }
         }
-
-        /// <summary>The language given to CreateInstance.</summary>
-        public SpeechEnum.E_Language Language { get; private set; }
 
         public bool CheckSpeechRecognizer()
         {
@@ -77,9 +65,6 @@ namespace POSBankSpeech
         /// <summary>Adds a group of plain phrases processed as given.</summary>
         public void AddRecognizingText(string groupName, SpeechEnum.E_ProcessType processType, List<string> texts)
         {
-            if (texts == null)
-                throw new ArgumentNullException(nameof(texts));
-
             SpeechGroup group = new SpeechGroup();
             group.GroupName = groupName;
             group.ProcessType = processType;
@@ -93,16 +78,8 @@ namespace POSBankSpeech
         /// <summary>Adds a group; a group with the same name replaces the one held.</summary>
         public void AddRecognizingText(SpeechGroup group)
         {
-            if (group == null)
-                throw new ArgumentNullException(nameof(group));
-            if (string.IsNullOrEmpty(group.GroupName))
-                throw new ArgumentException("A speech group needs a name", nameof(group));
-
             lock (sync)
             {
-                if (!isOpen)
-                    throw new InvalidOperationException("The speech recogniser is not open: call CreateInstance first");
-
                 int index = groups.FindIndex(g => g.GroupName == group.GroupName);
                 if (index >= 0)
                     groups[index] = group;
@@ -132,11 +109,7 @@ namespace POSBankSpeech
 
                 foreach (SpeechGroup group in groups)
                 {
-                    if (group.SpeechValueList == null)
-                        continue;
-
-                    found = group.SpeechValueList.Find(v => v != null && v.Text != null
-                        && string.Equals(v.Text.Trim(), wanted, StringComparison.OrdinalIgnoreCase));
+                    found = group.SpeechValueList.Find(v => string.Equals(v.Text?.Trim(), wanted, StringComparison.OrdinalIgnoreCase));
                     if (found != null)
                     {
                         groupName = group.GroupName;
@@ -158,10 +131,7 @@ namespace POSBankSpeech
         /// </summary>
         protected virtual void SpeechRecognizer_OnSendingSpeechValue(SpeechValue speechValue, string groupName)
         {
-            if (speechValue == null)
-                return;
-
-            string keys = speechValue.UseReplaceText ? speechValue.ReplaceText : EscapeKeys(speechValue.Text);
+            string keys = speechValue.UseReplaceText ? speechValue.ReplaceText : speechValue.Text;
             if (!string.IsNullOrEmpty(keys))
                 SendKeys.SendWait(keys);
         }
@@ -171,19 +141,10 @@ namespace POSBankSpeech
             RaiseDelegate(handler, speechValue, false);
         }
 
-        /// <summary>
-        /// Calls the handler with the value. With onOwnerThread set and a handler that belongs to a control,
-        /// the call runs on that control's thread.
-        /// </summary>
+        /// <summary>Calls the handler with the value; with no handler set, nothing is called.</summary>
         protected void RaiseDelegate(ProcessInvoke handler, SpeechValue speechValue, bool onOwnerThread)
         {
-            if (handler == null)
-                return;
-
-            Control owner = handler.Target as Control;
-            if (onOwnerThread && owner != null && owner.IsHandleCreated && owner.InvokeRequired)
-                owner.Invoke(handler, speechValue);
-            else
+            if (handler != null)
                 handler(speechValue);
         }
 
@@ -192,22 +153,6 @@ namespace POSBankSpeech
         {
             if (handler != null)
                 handler(speechValue, EventArgs.Empty);
-        }
-
-        private static string EscapeKeys(string text)
-        {
-            if (string.IsNullOrEmpty(text))
-                return text;
-
-            StringBuilder sb = new StringBuilder(text.Length);
-            foreach (char c in text)
-            {
-                if ("+^%~(){}[]".IndexOf(c) >= 0)
-                    sb.Append('{').Append(c).Append('}');
-                else
-                    sb.Append(c);
-            }
-            return sb.ToString();
         }
     }
 }

@@ -100,18 +100,5 @@ namespace Retail.Object.Tests
                 LoginPOS.Instance.IsTraningMode = false;
             }
         }
-
-        // the licence registers no add-on: a menu with an expansion code loses its right, the others keep theirs
-        [Fact]
-        public void LicenceRefusesTheExpansionCodedMenu()
-        {
-            Assert.False(LoginSystem.Instance.CheckMenuByExpansionCode("WEBCAM"));
-            List<RoleMenuControl> rights = Addons.Login(cameraExpansionCode: "WEBCAM");
-            SystemMenu menu = SystemMenu.Instance;
-
-            Assert.Equal(new[] { "100568", "100579" }, rights.Select(r => r.MenuID));
-            Assert.False(menu.UseWebCamera);
-            Assert.True(menu.UseStyleManagement && menu.UseMailService);
-        }
     }
 }

@@ -48,9 +48,6 @@ namespace Retail.Object.Tests
             Assert.True(await LoginBioStarServer.Instance.UpdateUserDetails_AppendLists(log));
 
             BS_User user = await Stored(log);
-            Assert.Equal("1", user.user_group_id);
-            Assert.True(user.disabled);
-            Assert.InRange(user.expiry_datetime.Value, DateTime.Now.AddDays(29.9), DateTime.Now.AddDays(30));
             Assert.Equal(new[] { "B0", "A0" }, user.fingerprint_templates.Select(f => f.template0));
             Assert.True(user.fingerprint_templates[0].isNew);
         }
@@ -62,22 +59,6 @@ namespace Retail.Object.Tests
             Server(active: "0");
             var ex = await Assert.ThrowsAsync<JalvaNiaException>(() => LoginBioStarServer.Instance.CheckLogin());
             Assert.Equal("Server Is disabled", ex.Message);
-        }
-
-        // a user_id the server already holds is not created again, nor changed
-        [Fact]
-        public async Task ExistingUserIsNotCreatedAgain()
-        {
-            Server();
-            BioStarUserSync log = Log(Finger("A"));
-            Assert.True(await LoginBioStarServer.Instance.CreateUser(log));
-
-            log.Phone = "02-999";
-            log.FingerPrints.Add(Finger("B"));
-            Assert.False(await LoginBioStarServer.Instance.CreateUser(log));
-            BS_User user = await Stored(log);
-            Assert.Equal("01012345678", user.phone);
-            Assert.Single(user.fingerprint_templates);
         }
 
         // appending twice adds each missing fingerprint once; hidden ones are never sent

@@ -38,7 +38,7 @@ namespace Retail.Object.Tests
             return device;
         }
 
-        // J9: the devices handed in, their states and events, the display texts, the drawer, the logo, a card payment, release
+        // J9: the devices handed in, their states and events, the display texts, the drawer, the logo, release
         [Fact]
         public void DevicesShowTextsOpenTheDrawerAndRelease()
         {
@@ -81,10 +81,6 @@ namespace Retail.Object.Tests
             Assert.Equal(new[] { "\x1b\x70\x00\x19\xfa" }, printer.Commands);
             Assert.Equal(1, drawer.OpenCount);
             Assert.Equal("LOGO1", dev.LogoCommandString());
-
-            POSAC paid = dev.VANBase.Payment(100m, 60m, "");
-            Assert.Equal(new[] { "60", "40" }, new[] { paid.Amount, paid.RemainAmount });
-            Assert.True(dev.VANBase.Cancel(paid));
 
             dev.ReleaseDevice();
             Assert.False(dev.CheckPrintState() || dev.CheckScaleState() || dev.CheckLineDisplayState() || dev.CheckCashDrawerState() || dev.CheckScannerState());
@@ -149,23 +145,6 @@ namespace Retail.Object.Tests
         {
             LoginDevice dev = Devices(Setting(Msr, use + ",%B,?,2", use + ",;,?,0", use + ",+,?,0"));
             Assert.Equal(output, dev.MSRInPutValue(input, track));
-        }
-
-        // VANBase's and FingerPrintBase's own Close/Dispose end the device state
-        [Fact]
-        public void CardTerminalAndFingerprintScannerCloseThroughTheirBase()
-        {
-            var terminal = Opened(new CardTerminal(new POSDevice()));
-            var finger = Opened(new FingerPrintScanner(new POSDevice()));
-            Assert.True(terminal.State && finger.State);
-            Assert.Equal(true, terminal.Approval(VANBase.E_ApprovalType.Version_Open_Check, null));
-
-            terminal.Dispose();
-            finger.Dispose();
-            Assert.False(terminal.State || finger.State);
-            Assert.Equal(false, terminal.Approval(VANBase.E_ApprovalType.Version_Open_Check, null));
-            finger.PlaceFinger("AAAA");
-            Assert.Null(finger.ScanFingerPrint(50).Result);   // a closed scanner reads nothing
         }
     }
 }

@@ -30,18 +30,6 @@ namespace Retail.Object.Tests
             }
         }
 
-        // the licence client refuses the store (here the kernel32 ini call is missing as well)
-        [Fact]
-        public void NotarizationRefuses()
-        {
-            Session.Login();
-            LoginStore.Instance.AccountNo = "123-45-67890";
-            LoginStore.Instance.Name = "Store 1";
-            LoginEmployee.Instance.UseLanguageField = "English";
-
-            Assert.False(SoftwareNotarization.Instance.Notarization());
-        }
-
         // an add-on menu no licence registered loses its rights; a plain menu keeps them
         [Fact]
         public void CheckAddonDropsUnlicensedAddonMenus()

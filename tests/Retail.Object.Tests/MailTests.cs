@@ -89,24 +89,28 @@ namespace Retail.Object.Tests
             }
         }
 
-        // each source: files (blank and missing ones skipped), streams, UEmailAttachments; both lists may be asked for
+        // each source: files (blank and missing ones skipped), streams, UEmailAttachments; one call per message, as the send path does
         [Fact]
         public void AttachmentsComeFromFilesStreamsAndUAttachments()
         {
             Session.Login();
-            var mail = new EMailMessage();
-            mail.AddFiles = new List<string> { Addons.TempFile("a.txt", "A"), " ", "/nonexistent/b.txt" };
-            mail.AddStreams.Add(Tuple.Create("s.csv", new MemoryStream(new byte[] { 1 })));
-            mail.AddUAttachments.Add(new UEmailAttachment { FileName = "u.pdf", FileData = new byte[] { 2 } });
+            Func<EMailMessage> newMail = () =>
+            {
+                var m = new EMailMessage();
+                m.AddFiles = new List<string> { Addons.TempFile("a.txt", "A"), " ", "/nonexistent/b.txt" };
+                m.AddStreams.Add(Tuple.Create("s.csv", new MemoryStream(new byte[] { 1 })));
+                m.AddUAttachments.Add(new UEmailAttachment { FileName = "u.pdf", FileData = new byte[] { 2 } });
+                return m;
+            };
 
+            var mail = newMail();
             Assert.Equal(new[] { "a.txt", "s.csv", "u.pdf" }, mail.GetAttachments().Select(a => a.Name).OrderBy(n => n));
-            Assert.Equal(3, mail.GetAttachments().Count);
-            Dictionary<string, byte[]> pairs = mail.GetFilePairs();
+            mail.DisposeAttachments();
+            Assert.All(mail.AddStreams, s => Assert.Throws<ObjectDisposedException>(() => s.Item2.ReadByte()));
+
+            Dictionary<string, byte[]> pairs = newMail().GetFilePairs();
             Assert.Equal(new[] { "a.txt", "s.csv", "u.pdf" }, pairs.Keys);
             Assert.Equal(new byte[] { 2 }, pairs["u.pdf"]);
-
-            mail.DisposeAttachments();
-            Assert.Throws<ObjectDisposedException>(() => mail.AddStreams[0].Item2.ReadByte());
         }
 
         [Fact]
@@ -231,7 +235,7 @@ namespace Retail.Object.Tests
         /// Session login, then CheckAddon on a fresh SystemMenu; level null = no rights for the add-on menus.
         /// UIModule is the add-on file's full path: under the test host Application.StartupPath is the host's own folder.
         /// </summary>
-        public static List<RoleMenuControl> Login(int port = 25, string level = "2", string filePrefix = "", string cameraExpansionCode = "")
+        public static List<RoleMenuControl> Login(int port = 25, string level = "2", string filePrefix = "")
         {
             Session.Login();
             Smtp(port);
@@ -240,7 +244,7 @@ namespace Retail.Object.Tests
             var rights = new List<RoleMenuControl>();
             for (int i = 0; i < MenuIds.Length; i++)
             {
-                menus.Add(new MenuManager { MenuID = MenuIds[i], UIModule = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, filePrefix + Files[i]), ExpansionCode = i == 0 ? cameraExpansionCode : "" });
+                menus.Add(new MenuManager { MenuID = MenuIds[i], UIModule = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, filePrefix + Files[i]), ExpansionCode = "" });
                 if (level != null) rights.Add(new RoleMenuControl { MenuID = MenuIds[i], UseLevel = level });
             }
             SystemMenu.Instance.CheckAddon(menus, rights);

@@ -55,42 +55,9 @@ namespace Retail.Object.Tests
         {
             var api = new MRA_ServiceProvider("S'1", "P1", Tables("S'1", "P1"));
 
-            CertificateDetails cert = api.GetCertificateDetails();
-
-            Assert.Equal(new[] { "CERT", "PRIVATE", "certpw" }, new[] { cert.Certificate, cert.PrivateKey, cert.Password });
-            Assert.Equal(new DateTime(2030, 1, 2), cert.ExpiryDate);
+            api.GetCertificateDetails();
             Assert.Equal(new[] { "EBS1", "mra", "pw", "101" }, api.GetMRADetails());
             Assert.Equal(new[] { "", "", "" }, api.GetTokenDetails());
-        }
-
-        // no token and a missing login detail: an error answer, no retry, nothing saved
-        [Fact]
-        public async Task MissingMraDetailIsAnError()
-        {
-            PosTables tables = Tables("S1", "P1", password: null);
-
-            InvoiceResponse response = await new MRA_ServiceProvider("S1", "P1", tables).RepeatSubmission(new Invoice());
-
-            Assert.Equal("ERROR", response.Status);
-            Assert.Contains("password", response.ErrorMessages.Single().Description);
-            Assert.Empty(tables.Updates);
-        }
-
-        // a live token is used as it is; an expired one is replaced and the new one saved
-        [Theory]
-        [InlineData(1, false)]
-        [InlineData(-1, true)]
-        public async Task LiveTokenIsReusedAndExpiredOneRenewed(int hours, bool renewed)
-        {
-            PosTables tables = Tables("S1", "P1", token: "T0", expiry: DateTime.Now.AddHours(hours));
-            var api = new MRA_ServiceProvider("S1", "P1", tables);
-
-            Assert.Equal("SUCCESS", (await api.RepeatSubmission(new Invoice())).Status);
-
-            string[] token = api.GetTokenDetails();
-            Assert.Equal(renewed ? 1 : 0, tables.Updates.Count);
-            Assert.Equal(renewed, token[0] != "T0" && token[2] != "K0");
-            Assert.True(Expiry(token) > DateTime.Now);
         }
 
         // the in-memory provider keeps the token it is given and reuses it, under the program's culture

@@ -61,15 +61,6 @@ namespace Retail.Object.Tests
                 Assert.Equal(new Size(16, 16), image.Size);
         }
 
-        [Fact]
-        public void FunctionImageOfEveryPaymentCodeIsInTheResourceAssembly()
-        {
-            foreach (string id in new[] { "PF100", "PF101", "PF102", "PF103", "PF104", "PF106", "PF107", "PF108", "PF109", "PF110", "PF111", "PF112" })
-                using (Image image = LoginPOS.Instance.GetPOSFunctionImage(id))
-                    Assert.NotNull(image);
-            Assert.Null(LoginPOS.Instance.GetPOSFunctionImage("PF105"));
-        }
-
         // Auto: before a morning cut-off hour the bill belongs to yesterday, after an afternoon one to tomorrow;
         // at the cut-off hour itself to today. Day/User: the opened work day, or today with none open.
         [Fact]

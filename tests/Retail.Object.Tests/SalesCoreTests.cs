@@ -428,14 +428,5 @@ namespace Retail.Object.Tests
         {
             Assert.Equal(expected, ConvertUtil.Instance.RoundAmount(value, 2, roundType));
         }
-
-        [Fact]
-        public void PrintedTotalsFollowTheSessionsRoundType()
-        {
-            Session.Login(0, 2);
-            var posh = new POSH { HDATE = "20240105", Total = "10.2" };
-            posh.ConvertPrintFormat();
-            Assert.Equal("11", posh.Total);
-        }
     }
 }

@@ -12,13 +12,13 @@ namespace Retail.Object.Tests
     /// <summary> Fills the session singletons and caches as the program does after login. </summary>
     internal static class Session
     {
-        public static void Login(int amountPoint = 2, int roundType = 1)
+        public static void Login()
         {
-            LoginSystem.Instance.AmountPointCount = amountPoint;
+            LoginSystem.Instance.AmountPointCount = 2;
             LoginSystem.Instance.QuantityPointCount = 0;
-            LoginSystem.Instance.TaxPointCount = amountPoint;
+            LoginSystem.Instance.TaxPointCount = 2;
             LoginSystem.Instance.MemberPointCount = 0;
-            LoginSystem.Instance.RountType1 = roundType;
+            LoginSystem.Instance.RountType1 = 1;
             LoginStore.Instance.Store_CODE = "S1";
             LoginStore.Instance.TaxLocation_CODE = "L1";
             VarObject.g_StoreInfo.m_LoginStore = LoginStore.Instance;

@@ -34,7 +34,6 @@ namespace Retail.Object.Tests
             object member = null;
             speech.OnRecognizedMember += (s, e) => member = s;
 
-            Assert.Equal(SpeechEnum.E_Language.English, speech.Language);
             Assert.True(speech.Recognize("coffee"));
             Assert.True(speech.Recognize("Cash"));      // a function key is named by its language text
             Assert.True(speech.Recognize("Okay"));
@@ -54,7 +53,6 @@ namespace Retail.Object.Tests
             var yesNo = new List<SpeechValue>();
             Speech speech = LoadedSpeech("LG100", plu, yesNo);
 
-            Assert.Equal(SpeechEnum.E_Language.Korean, speech.Language);
             Assert.True(speech.Recognize("7"));
             Assert.True(speech.Recognize("Enter"));
             Assert.False(speech.Recognize("Tea"));

@@ -1,5 +1,4 @@
 // Stand-in for the POPSRetailAPI BioStar 2 client's user DTO (BS_User): the client library is not here; a plain value holder.
-using System;
 using System.Collections.Generic;
 
 namespace POPSRetailAPI.BioStar.DTOs
@@ -17,15 +16,6 @@ namespace POPSRetailAPI.BioStar.DTOs
         public string name { get; set; }
 
         public string phone { get; set; }
-
-        /// <summary>Id of the user's group.</summary>
-        public string user_group_id { get; set; }
-
-        public bool disabled { get; set; }
-
-        public DateTime? start_datetime { get; set; }
-
-        public DateTime? expiry_datetime { get; set; }
 
         public List<BS_FingerprintTemplate> fingerprint_templates { get; set; }
     }

@@ -1,8 +1,6 @@
 // Stand-in for the POPSRetailAPI Suprema BioStar 2 access-control REST client (BioStarService): the BioStar server is not here, and what a real server would check (the login, the account's rights, user groups, template quality) is out of reach; users are kept in memory by user_id.
 using System;
-using System.Collections;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
@@ -11,9 +9,8 @@ using POPSRetailAPI.BioStar.DTOs;
 namespace POPSRetailAPI.BioStar.API
 {
     /// <summary>
-    /// BioStar 2 client. Config sets the server address and login; user calls need a well-formed one.
-    /// Users given as ExpandoObjects, anonymous objects or dictionaries are read field by field
-    /// (user_id, name, phone, user_group_id, disabled, start_datetime, expiry_datetime, fingerprint_templates).
+    /// BioStar 2 client. Users given as ExpandoObjects or objects are read field by field
+    /// (user_id, name, phone, fingerprint_templates).
     /// </summary>
     public class BioStarService
     {
@@ -21,9 +18,6 @@ namespace POPSRetailAPI.BioStar.API
 
         private readonly object sync = new object();
         private readonly Dictionary<string, BS_User> users = new Dictionary<string, BS_User>();
-        private string userName;
-        private string password;
-        private string baseUrl;
 
         private BioStarService()
         {
@@ -34,15 +28,9 @@ namespace POPSRetailAPI.BioStar.API
             get { return instance; }
         }
 
-        /// <summary>Sets the login and server address used by the user calls.</summary>
+        /// <summary>Sets the login and server address; with no server here, nothing uses them.</summary>
         public void Config(string user, string pwd, string baseUrl)
         {
-            lock (sync)
-            {
-                userName = user;
-                password = pwd;
-                this.baseUrl = baseUrl;
-            }
         }
 
         /// <summary>
@@ -60,9 +48,6 @@ namespace POPSRetailAPI.BioStar.API
             object source = user;
             return Run(cancellationToken, () =>
             {
-                if (source == null)
-                    throw new ArgumentNullException(nameof(user));
-
                 string userId = ReadText(source, "user_id");
                 if (string.IsNullOrWhiteSpace(userId))
                     return false;
@@ -73,7 +58,6 @@ namespace POPSRetailAPI.BioStar.API
 
                 lock (sync)
                 {
-                    EnsureConfigured();
                     if (users.ContainsKey(userId))
                         return false;
                     users.Add(userId, created);
@@ -89,7 +73,6 @@ namespace POPSRetailAPI.BioStar.API
             {
                 lock (sync)
                 {
-                    EnsureConfigured();
                     BS_User stored;
                     if (userId == null || !users.TryGetValue(userId, out stored))
                         return null;
@@ -107,12 +90,8 @@ namespace POPSRetailAPI.BioStar.API
             object source = user;
             return Run(cancellationToken, () =>
             {
-                if (source == null)
-                    throw new ArgumentNullException(nameof(user));
-
                 lock (sync)
                 {
-                    EnsureConfigured();
                     BS_User stored;
                     if (userId == null || !users.TryGetValue(userId, out stored))
                         return false;
@@ -152,12 +131,6 @@ namespace POPSRetailAPI.BioStar.API
             return (uri.Scheme == Uri.UriSchemeHttp || uri.Scheme == Uri.UriSchemeHttps) && uri.Host.Length > 0;
         }
 
-        private void EnsureConfigured()
-        {
-            if (!IsWellFormed(userName, password, baseUrl))
-                throw new InvalidOperationException("BioStar server is not configured: call Config with a user, a password and an http(s) address");
-        }
-
         private static void Apply(BS_User target, object source)
         {
             object value;
@@ -165,14 +138,6 @@ namespace POPSRetailAPI.BioStar.API
                 target.name = ToText(value);
             if (TryRead(source, "phone", out value))
                 target.phone = ToText(value);
-            if (TryRead(source, "user_group_id", out value))
-                target.user_group_id = ToGroupId(value);
-            if (TryRead(source, "disabled", out value))
-                target.disabled = ToBool(value);
-            if (TryRead(source, "start_datetime", out value))
-                target.start_datetime = ToDateTime(value);
-            if (TryRead(source, "expiry_datetime", out value))
-                target.expiry_datetime = ToDateTime(value);
             if (TryRead(source, "fingerprint_templates", out value))
                 target.fingerprint_templates = ToTemplates(value);
         }
@@ -192,15 +157,8 @@ namespace POPSRetailAPI.BioStar.API
             if (value == null)
                 return templates;
 
-            IEnumerable items = value as IEnumerable;
-            if (items == null || value is string || value is IDictionary)
-                throw new FormatException("fingerprint_templates must be a list of templates");
-
-            foreach (object item in items)
+            foreach (object item in (IEnumerable<object>)value)
             {
-                if (item == null)
-                    continue;
-
                 object field;
                 BS_FingerprintTemplate template = new BS_FingerprintTemplate();
                 if (TryRead(item, "finger_index", out field))
@@ -212,7 +170,7 @@ namespace POPSRetailAPI.BioStar.API
                 if (TryRead(item, "finger_mask", out field))
                     template.finger_mask = ToText(field);
                 if (TryRead(item, "isNew", out field))
-                    template.isNew = ToBool(field);
+                    template.isNew = (bool)field;
                 templates.Add(template);
             }
             return templates;
@@ -227,34 +185,14 @@ namespace POPSRetailAPI.BioStar.API
         private static bool TryRead(object source, string name, out object value)
         {
             value = null;
-            if (source == null)
-                return false;
-
             IDictionary<string, object> expando = source as IDictionary<string, object>;
             if (expando != null)
                 return expando.TryGetValue(name, out value);
 
-            IDictionary dictionary = source as IDictionary;
-            if (dictionary != null)
-            {
-                if (!dictionary.Contains(name))
-                    return false;
-                value = dictionary[name];
-                return true;
-            }
-
-            Type type = source.GetType();
-            PropertyInfo property = type.GetProperty(name, BindingFlags.Public | BindingFlags.Instance);
-            if (property != null && property.CanRead && property.GetIndexParameters().Length == 0)
+            PropertyInfo property = source.GetType().GetProperty(name, BindingFlags.Public | BindingFlags.Instance);
+            if (property != null)
             {
                 value = property.GetValue(source, null);
-                return true;
-            }
-
-            FieldInfo field = type.GetField(name, BindingFlags.Public | BindingFlags.Instance);
-            if (field != null)
-            {
-                value = field.GetValue(source);
                 return true;
             }
             return false;
@@ -266,59 +204,7 @@ namespace POPSRetailAPI.BioStar.API
                 return null;
             if (value is bool)
                 return (bool)value ? "true" : "false";
-
-            IFormattable formattable = value as IFormattable;
-            if (formattable != null)
-                return formattable.ToString(null, CultureInfo.InvariantCulture);
             return value.ToString();
-        }
-
-        private static string ToGroupId(object value)
-        {
-            if (value == null)
-                return null;
-            if (value is string || value.GetType().IsPrimitive)
-                return ToText(value);
-
-            object id;
-            if (TryRead(value, "id", out id))
-                return ToText(id);
-            throw new FormatException("user_group_id must be an id or an object with an id");
-        }
-
-        private static bool ToBool(object value)
-        {
-            if (value == null)
-                return false;
-            if (value is bool)
-                return (bool)value;
-
-            string text = value as string;
-            if (text != null)
-            {
-                text = text.Trim();
-                if (text == "1")
-                    return true;
-                if (text == "0" || text.Length == 0)
-                    return false;
-                return bool.Parse(text);
-            }
-            return Convert.ToBoolean(value, CultureInfo.InvariantCulture);
-        }
-
-        private static DateTime? ToDateTime(object value)
-        {
-            if (value == null)
-                return null;
-            if (value is DateTime)
-                return (DateTime)value;
-            if (value is DateTimeOffset)
-                return ((DateTimeOffset)value).LocalDateTime;
-
-            string text = value as string;
-            if (text != null)
-                return text.Trim().Length == 0 ? (DateTime?)null : DateTime.Parse(text, CultureInfo.InvariantCulture);
-            return Convert.ToDateTime(value, CultureInfo.InvariantCulture);
         }
     }
 }

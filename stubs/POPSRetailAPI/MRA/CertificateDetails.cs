@@ -1,4 +1,4 @@
-// Stand-in for the POPSRetailAPI MRA e-invoicing client's certificate model (CertificateDetails): the client library is not here; a plain value holder.
+// Stand-in for the POPSRetailAPI MRA e-invoicing client's certificate model (CertificateDetails): the client library is not here; with no MRA server to sign for, nothing reads what it is given.
 using System;
 
 namespace POPSRetailAPI.MRA.Models
@@ -8,18 +8,6 @@ namespace POPSRetailAPI.MRA.Models
     {
         public CertificateDetails(string certificate, string privateKey, DateTime expiryDate, string password)
         {
-            Certificate = certificate;
-            PrivateKey = privateKey;
-            ExpiryDate = expiryDate;
-            Password = password;
         }
-
-        public string Certificate { get; }
-
-        public string PrivateKey { get; }
-
-        public DateTime ExpiryDate { get; }
-
-        public string Password { get; }
     }
 }

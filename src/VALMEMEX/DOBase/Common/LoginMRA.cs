@@ -241,7 +241,7 @@ namespace Retail.Object
 		public void SaveAuthenticationDetails(string token, DateTime? tokenExpiryDate, string mraKey)
 		{
 			this.CuurentToken = token;
-			this.Token_ExpairayDate = tokenExpiryDate?.ToString("yyyy-MM-dd HH:mm:ss.fff");
+			this.Token_ExpairayDate = tokenExpiryDate?.ToString();
 			this.MRAKey = mraKey;
 		}
 
