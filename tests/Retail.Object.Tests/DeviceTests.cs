@@ -135,7 +135,7 @@ namespace Retail.Object.Tests
 
         // setting per track: use, start sentinel, end sentinel, start index
         [Theory]
-        [InlineData("1", "1", "%B4111111111111111^KIM/MINSU^2512101?", "/4111111111111111^KIM/MINSU^2512101?")] // start index never used: only the start sentinel becomes "/"
+        [InlineData("1", "1", "%B4111111111111111^KIM/MINSU^2512101?", "KIM/MINSU")]                 // the field at the start index
         [InlineData("2", "1", ";4111111111111111=2512101?", "4111111111111111=2512101")]
         [InlineData("2", "1", ";4111111111111111=2512101", ";4111111111111111=2512101")]  // no end sentinel: kept
         [InlineData("2", "1", ";", ";")]                                                    // shorter than the sentinels

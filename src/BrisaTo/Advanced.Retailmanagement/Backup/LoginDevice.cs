@@ -473,10 +473,11 @@ namespace Retail.Object
                                     for (int i = 0; i < msrarray.Length; i++)
                                     {
                                         string tempvalue = msrarray[i];
-                                        if (intstartindex == 2)
+                                        if (intstartindex == ConvertUtil.Instance.ToInt32(startindex))
                                         {
                                             msrinputvalue = tempvalue;
                                         }
+                                        intstartindex++;
                                     }
                                     msrinputvalue = msrinputvalue.Replace(start, "/");
                                     break;
