@@ -61,8 +61,8 @@ namespace Retail.Object.Tests
                 Assert.Equal(new Size(16, 16), image.Size);
         }
 
-        // Auto: before a morning cut-off hour the bill belongs to yesterday, after an afternoon one to tomorrow;
-        // at the cut-off hour itself to today. Day/User: the opened work day, or today with none open.
+        // Auto: before a morning cut-off hour the bill belongs to yesterday, from an afternoon one on to tomorrow;
+        // at a morning cut-off hour itself to today. Day/User: the opened work day, or today with none open.
         [Fact]
         public void BillDateFollowsTheWorkEndOption()
         {
@@ -71,7 +71,7 @@ namespace Retail.Object.Tests
             string today = now.ToString("yyyyMMdd");
 
             pos.WorkEndHour = now.Hour;
-            Assert.Equal(today, pos.GetBillHDATE());
+            Assert.Equal(now.AddDays(now.Hour >= 12 ? 1 : 0).ToString("yyyyMMdd"), pos.GetBillHDATE());
             if (now.Hour < 11)
             {
                 pos.WorkEndHour = now.Hour + 1;

@@ -138,7 +138,7 @@ namespace Retail.Object
                         if (WorkEndHour < 12 && now.Hour < WorkEndHour)
                             now = now.AddDays(-1);
                         //영업시작-오후
-                        if (WorkEndHour >= 12 && now.Hour > WorkEndHour)
+                        if (WorkEndHour >= 12 && now.Hour >= WorkEndHour)
                             now = now.AddDays(1);
                         return now.ToString("yyyyMMdd");
                     case E_WorkEndOption.Day:
