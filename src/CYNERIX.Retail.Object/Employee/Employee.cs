@@ -46,10 +46,11 @@ namespace Retail.Object
         /// <summary>
         /// 초기값 정의 
         /// </summary>
-        public void DefaultValue()
+        public override void DefaultValue()
         {
             try
             {
+                base.DefaultValue();
                 Login = new EmployeeLogin();
                 RolePolicy = new RolePolicy();
                 POSWorkDisplay = new POSWorkDisplay();
