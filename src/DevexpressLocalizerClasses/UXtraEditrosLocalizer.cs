@@ -275,7 +275,7 @@ namespace Retail.Object.DevexpressLocalizerClasses
             {
                 if (LoginLanguage.Instance.UseLanguageEnum == E_Language.Arabic)
                 {
-                    return "ملفات الصور النقطية (* .bmp) | * .bmp | تنسيق تبادل الرسومات (* .gif) | * .gif | تنسيق تبادل ملف JPEG (* .jpg؛ *. jpeg) | * .jpg؛ *. jpeg | ملفات الرموز ( * .ico) | * .ico | تنسيق رسومات الشبكة المحمولة (* .png) | * .png | كافة ملفات الصور | * .bmp؛ *. gif؛ *. jpg؛ *. jpeg؛ *. ico؛ *. png ؛ *. tif | كافة الملفات | *. *";
+                    return "ملفات الصور النقطية (*.bmp)|*.bmp|تنسيق تبادل الرسومات (*.gif)|*.gif|تنسيق تبادل ملف JPEG (*.jpg;*.jpeg)|*.jpg;*.jpeg|ملفات الرموز (*.ico)|*.ico|تنسيق رسومات الشبكة المحمولة (*.png)|*.png|كافة ملفات الصور|*.bmp;*.gif;*.jpg;*.jpeg;*.ico;*.png;*.tif|كافة الملفات|*.*";
                 }
                 return base.GetLocalizedString(id);
             }
@@ -284,7 +284,7 @@ namespace Retail.Object.DevexpressLocalizerClasses
             {
                 if (LoginLanguage.Instance.UseLanguageEnum == E_Language.Arabic)
                 {
-                    return "ملفات الصور النقطية (* .bmp) | * .bmp | تنسيق تبادل الرسومات (* .gif) | * .gif | تنسيق تبادل ملف JPEG (* .jpg) | * .jpg | تنسيق رسومات الشبكة المحمولة (* .png) | * .بي إن جي";
+                    return "ملفات الصور النقطية (*.bmp)|*.bmp|تنسيق تبادل الرسومات (*.gif)|*.gif|تنسيق تبادل ملف JPEG (*.jpg)|*.jpg|تنسيق رسومات الشبكة المحمولة (*.png)|*.png";
                 }
                 return base.GetLocalizedString(id);
             }
@@ -2409,7 +2409,7 @@ namespace Retail.Object.DevexpressLocalizerClasses
             {
                 if (LoginLanguage.Instance.UseLanguageEnum == E_Language.Arabic)
                 {
-                    return "إظهار الكل | إظهار فارغ | التصفية حسب تاريخ محدد ، | ما بعد ||| الأسبوع القادم | اليوم | هذا الأسبوع | هذا الشهر | في وقت سابق | {0 ، yyyy} ، {0 ، MMMM}";
+                    return "إظهار الكل | إظهار فارغ | التصفية حسب تاريخ محدد ، | ما بعد ||| الأسبوع القادم | اليوم | هذا الأسبوع | هذا الشهر | في وقت سابق | {0:yyyy} ، {0:MMMM}";
                 }
                 return base.GetLocalizedString(id);
             }
@@ -2571,7 +2571,7 @@ namespace Retail.Object.DevexpressLocalizerClasses
             {
                 if (LoginLanguage.Instance.UseLanguageEnum == E_Language.Arabic)
                 {
-                    return "ملفات XML (* .xml) | * .xml | كافة الملفات | *. *";
+                    return "ملفات XML (*.xml)|*.xml|كافة الملفات|*.*";
                 }
                 return base.GetLocalizedString(id);
             }
@@ -2580,7 +2580,7 @@ namespace Retail.Object.DevexpressLocalizerClasses
             {
                 if (LoginLanguage.Instance.UseLanguageEnum == E_Language.Arabic)
                 {
-                    return "ملفات XML (* .xml) | * .xml";
+                    return "ملفات XML (*.xml)|*.xml";
                 }
                 return base.GetLocalizedString(id);
             }
