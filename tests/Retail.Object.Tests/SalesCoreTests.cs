@@ -87,6 +87,10 @@ namespace Retail.Object.Tests
 
             Assert.Equal("11.00", posh.SubTotal);
             Assert.Equal("0007", posh.CustomBillNumber);
+
+            var undated = new POSH { HNO = "0008" };                  // a bill with no date yet formats too
+            undated.ConvertPrintFormat();
+            Assert.Equal("0008", undated.CustomBillNumber);
         }
 
         [Fact]

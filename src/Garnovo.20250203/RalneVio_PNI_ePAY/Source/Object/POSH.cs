@@ -571,9 +571,9 @@ namespace Retail.Object
                 Append(BASDPrint.Field2, "-");
                 Append(BASDPrint.Field3, POS_CODE);
                 Append(BASDPrint.Field4, "-");
-                Append(BASDPrint.Field5, HDATE.Substring(0, 4));
-                Append(BASDPrint.Field6, HDATE.Substring(4, 2));
-                Append(BASDPrint.Field7, HDATE.Substring(6, 2));
+                Append(BASDPrint.Field5, HDATE.Length >= 4 ? HDATE.Substring(0, 4) : "");
+                Append(BASDPrint.Field6, HDATE.Length >= 6 ? HDATE.Substring(4, 2) : "");
+                Append(BASDPrint.Field7, HDATE.Length >= 8 ? HDATE.Substring(6, 2) : "");
                 Append(BASDPrint.Field8, "-");
                 Append(BASDPrint.Field9, BillType);
                 Append(BASDPrint.Field10, "-");
