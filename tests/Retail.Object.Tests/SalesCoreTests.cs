@@ -144,6 +144,12 @@ namespace Retail.Object.Tests
             StoreTax.Instance.SetQuotationPOSHTax(quote);
             Assert.Equal("90.00 0", $"{quote.POSDList[0].Amount} {quote.POSDList[0].Tax}");
             Assert.Empty(quote.POSTAXList);
+
+            quote = new POSH();                                       // a taxed quote: the tax of the discounted price
+            quote.POSDList.Add(Sale.Line(1, "I1", "100"));
+            quote.POSDList[0].DiscountAmount = "10";
+            StoreTax.Instance.SetQuotationPOSHTax(quote);
+            Assert.Equal("90.00 9.00", $"{quote.POSDList[0].Amount} {quote.POSDList[0].Tax}");
         }
 
         [Fact]

@@ -312,12 +312,15 @@ namespace Retail.Object
                 decimal amount = quantity * price;
 
                 // insert discount amount in quotation
-                amount -= Util.ConvertUtil.Instance.ToDecimal(posd.DiscountAmount);
+                decimal discount = Util.ConvertUtil.Instance.ToDecimal(posd.DiscountAmount);
+                amount -= discount;
+                decimal unitdiscount = quantity != 0 ? discount / quantity : 0;
+                price -= unitdiscount;
                 decimal tax = 0;
 
                 if (TaxGbn != "1")
                 {
-                    price = GetPriceIncludeTax(ConvertDecimal(posd.SalesPrice), taxlist);
+                    price = GetPriceIncludeTax(ConvertDecimal(posd.SalesPrice) - unitdiscount, taxlist);
                 }
 
                 List<POSTAX> list = GetPOSTax(posd.SNO.ToString(), quantity, price, taxlist, TaxGbn);
