@@ -157,7 +157,7 @@ namespace Retail.Object
         {
             get
             {
-                return TypeDescriptor.GetProperties(this).Find(Field, true).GetValue(this).ToString();
+                return Convert.ToString(TypeDescriptor.GetProperties(this).Find(Field, true).GetValue(this));
             }
             set
             {
