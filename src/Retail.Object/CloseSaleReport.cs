@@ -192,10 +192,10 @@ namespace Retail.Object
                             string PrintLine = string.Empty;
                             string sHDate = string.Empty;
                             string sHTime = string.Empty;
-                            string sTranCnt = string.Empty;
-                            string sSales = string.Empty;
-                            string sHSales = string.Empty;
-                            string sHCost = string.Empty;
+                            string sTranCnt = "0";
+                            string sSales = "0.00";
+                            string sHSales = "0.00";
+                            string sHCost = "0.00";
 
                             sHDate = HDate.Substring(6, 2) + HDate.Substring(4, 2) + HDate.Substring(0, 4);
                             sHTime = string.Format("{0:00}", i) + "59";
