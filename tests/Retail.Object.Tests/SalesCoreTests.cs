@@ -319,6 +319,13 @@ namespace Retail.Object.Tests
             Sale.Scan(promo, lines, Sale.Line(0, "I1", "10"));
             Assert.Equal("I1x2@7.15/B1 I2x1@5.71/B1", Sale.Show(lines));
             Assert.Equal(20m, lines.Sum(d => ConvertUtil.Instance.ToDecimal(d.SalesPrice) * ConvertUtil.Instance.ToDecimal(d.Quantity)));
+
+            // sets of 2 and 5: the units carried from I1 already cover the set of 2, so I2 sells whole, never below zero
+            promo.PromotionPriceList[2].SaleQuantity = 2;
+            promo.PromotionPriceList.Add(Sale.Price("", 5, "2", "2", "40"));
+            lines = new List<POSD> { Sale.Line(1, "I1", "10", "3") };
+            Sale.Scan(promo, lines, Sale.Line(0, "I2", "8"));
+            Assert.Equal("I1x2 I1x1 I2x1", string.Join(" ", lines.Select(d => $"{d.Item_CODE}x{d.Quantity}")));
         }
 
         // event price 7: mode 1 adds to the item's event line anywhere, mode 0 only to the last line, mode 2 never

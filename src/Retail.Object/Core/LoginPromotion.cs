@@ -691,7 +691,7 @@ namespace Retail.Object
                         else
                         {
                             saleqty = apply - sales;
-                            if (saleqty == 0)
+                            if (saleqty <= 0)
                             {
                                 saleqty = availableqty;
                             }
