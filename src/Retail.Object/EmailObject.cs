@@ -90,7 +90,7 @@ namespace Retail.Object
                     var memoryStream = new MemoryStream(A.FileData);
                     memoryStream.Seek(0, SeekOrigin.Begin);
 
-                    AddStreams.Add(Tuple.Create(A.FileName, memoryStream));
+                    attachments.Add(new Attachment(memoryStream, A.FileName));
                 });
 
                 AddStreams.ForEach(stream =>

@@ -89,7 +89,7 @@ namespace Retail.Object.Tests
             }
         }
 
-        // each source: files (blank and missing ones skipped), streams, UEmailAttachments; one call per message, as the send path does
+        // each source: files (blank and missing ones skipped), streams, UEmailAttachments; once each, however often a message is read
         [Fact]
         public void AttachmentsComeFromFilesStreamsAndUAttachments()
         {
@@ -105,6 +105,7 @@ namespace Retail.Object.Tests
 
             var mail = newMail();
             Assert.Equal(new[] { "a.txt", "s.csv", "u.pdf" }, mail.GetAttachments().Select(a => a.Name).OrderBy(n => n));
+            Assert.Equal(new[] { "a.txt", "s.csv", "u.pdf" }, mail.GetFilePairs().Keys);
             mail.DisposeAttachments();
             Assert.All(mail.AddStreams, s => Assert.Throws<ObjectDisposedException>(() => s.Item2.ReadByte()));
 
