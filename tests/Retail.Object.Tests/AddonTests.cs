@@ -10,7 +10,7 @@ namespace Retail.Object.Tests
 {
     public class AddonTests
     {
-        // J14: add-on files present and fully allowed: menus on, style windows show their arguments, the camera gives its image
+        // add-on files present and fully allowed: menus on, style windows show their arguments, the camera gives its image
         [Fact]
         public void AddonWindowsOpenFromTheirFiles()
         {

@@ -35,7 +35,7 @@ namespace Retail.Object.Tests
 
         static Task<BS_User> Stored(BioStarUserSync log) => LoginBioStarServer.Instance.API.GetSingleUserAsync(log.Customer_Code, null);
 
-        // J11: check the login, create a user with its visible fingerprints, append the missing ones
+        // check the login, create a user with its visible fingerprints, append the missing ones
         [Fact]
         public async Task SyncCreatesTheUserAndAppendsFingerprints()
         {

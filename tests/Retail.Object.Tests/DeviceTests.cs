@@ -38,7 +38,7 @@ namespace Retail.Object.Tests
             return device;
         }
 
-        // J9: the devices handed in, their states and events, the display texts, the drawer, the logo, release
+        // the devices handed in, their states and events, the display texts, the drawer, the logo, release
         [Fact]
         public void DevicesShowTextsOpenTheDrawerAndRelease()
         {

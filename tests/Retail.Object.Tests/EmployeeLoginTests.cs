@@ -56,7 +56,7 @@ namespace Retail.Object.Tests
             LoginTestHelpers.Lang("3772", "ID wrong", "3773", "Not in use", "4325", "Password wrong", "4012", "No right");
         }
 
-        // J7: log in with the stored password, then the employee's rights, Shift+F2 and input mode
+        // log in with the stored password, then the employee's rights, Shift+F2 and input mode
         [Fact]
         public void EmployeeLogsInAndGetsTheRightsOfTheRole()
         {

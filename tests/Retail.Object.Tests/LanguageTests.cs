@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Retail.Object.Tests
 {
-    /// <summary> J16: the language table, the menu titles and the DevExpress localizers. </summary>
+    /// <summary> The language table, the menu titles and the DevExpress localizers. </summary>
     public class LanguageTests : IDisposable
     {
         private static LoginLanguage Lang { get { return LoginLanguage.Instance; } }
@@ -29,7 +29,7 @@ namespace Retail.Object.Tests
             Lang.UseLanguageEnum = E_Language.None;
         }
 
-        // J16: after login the program loads the table and sets the user's language; menus take their titles from it
+        // after login the program loads the table and sets the user's language; menus take their titles from it
         [Fact]
         public void MenuTitleComesFromTheLanguageTable()
         {

@@ -5,10 +5,10 @@ using Xunit;
 
 namespace Retail.Object.Tests
 {
-    /// <summary> J15: the licence checks stay in force; every test starts behind them and sees the refusal. </summary>
+    /// <summary> The licence checks stay in force; every test starts behind them and sees the refusal. </summary>
     public class LicenceTests
     {
-        // J15: no dongle: StartKeyLock refuses, and the check timer turns the status off and reports it
+        // no dongle: StartKeyLock refuses, and the check timer turns the status off and reports it
         [Fact]
         public void KeyLockRefusesWithoutDongleAndTimerReportsIt()
         {

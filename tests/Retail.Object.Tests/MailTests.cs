@@ -16,7 +16,7 @@ namespace Retail.Object.Tests
 {
     public class MailTests
     {
-        // J13: a mail with a file goes through the Addon.SendMail add-on to the SMTP server of BAS A0197
+        // a mail with a file goes through the Addon.SendMail add-on to the SMTP server of BAS A0197
         [Fact]
         public void MailServiceSendDeliversThroughTheAddon()
         {

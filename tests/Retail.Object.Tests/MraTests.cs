@@ -30,7 +30,7 @@ namespace Retail.Object.Tests
 
         static DateTime Expiry(string[] tokenDetails) => DateTime.ParseExact(tokenDetails[1], POPSRetailAPI.MRA.MRA.DateTimeFormat, CultureInfo.InvariantCulture);
 
-        // J12: the session's provider authenticates through the POS access layer, saves the token and submits
+        // the session's provider authenticates through the POS access layer, saves the token and submits
         [Fact]
         public async Task RepeatSubmissionFiscalisesThroughThePosAccessLayer()
         {

@@ -38,7 +38,7 @@ namespace Retail.Object.Tests
             return pos;
         }
 
-        // J8: a POS session: mode change with its event and display, bill type and date, batch, account, access layer, function image
+        // a POS session: mode change with its event and display, bill type and date, batch, account, access layer, function image
         [Fact]
         public void POSSessionGivesTheBillsSettings()
         {

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Retail.Object.Tests
 {
-    /// <summary> J21 rentals and reservations, J22 time clock, J24 small helpers. </summary>
+    /// <summary> Rentals and reservations, time clock, small helpers. </summary>
     public class RentalTimeClockHelperTests
     {
         /// <summary> A scheduler appointment as the program's scheduler hands it over. </summary>
@@ -32,7 +32,7 @@ namespace Retail.Object.Tests
 
         private static readonly DateTime Day = new DateTime(2024, 3, 10, 9, 0, 0);
 
-        // J21: a reservation picked in the scheduler becomes a sale line
+        // a reservation picked in the scheduler becomes a sale line
         [Fact]
         public void ReservationsTakeTheSchedulersAppointmentToTheSaleLine()
         {
@@ -140,7 +140,7 @@ namespace Retail.Object.Tests
             LoginLanguage.Instance.Clear();
         }
 
-        // J22: time clock, with dates before 2000 meaning "not set"
+        // time clock, with dates before 2000 meaning "not set"
         [Fact]
         public void TimeClockComputesWorkedBreakAndDifferenceTimes()
         {
@@ -172,7 +172,7 @@ namespace Retail.Object.Tests
             Assert.Equal(TimeSpan.Zero, new EmployeeTimeBreak { HolidayStartTime = Day, ApplyHolidayStartTime = Day }.ApplyHolidayTime);
         }
 
-        // J24: small helpers
+        // small helpers
         [Fact]
         public void ReplacingCharactersRoundTripsThroughItsText()
         {

@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Retail.Object.Tests
 {
-    /// <summary> J18 automatic report mail, J19 closing-sales files, J20 layout, J23 window stacking. </summary>
+    /// <summary> Automatic report mail, closing-sales files, layout, window stacking. </summary>
     public class ReportLayoutWindowTests
     {
         private static string Stamp(DateTime d) { return d.ToString("yyyy-MM-dd HH:mm:ss"); }
@@ -36,7 +36,7 @@ namespace Retail.Object.Tests
             return Group(schedule, Menu("1", "1", lastSent)).isReportTimeElapsed("1", lastCashierOut, false);
         }
 
-        // J18: the reports whose time has come are queued for mail
+        // the reports whose time has come are queued for mail
         [Fact]
         public void AutoMailQueuesTheReportsWhoseTimeHasCome()
         {
@@ -177,7 +177,7 @@ namespace Retail.Object.Tests
             }
         }
 
-        // J19: closing-sales files in the folder given
+        // closing-sales files in the folder given
         [Fact]
         public void CloseReportsAreWrittenInTheFolderGiven()
         {
@@ -215,7 +215,7 @@ namespace Retail.Object.Tests
             finally { if (Directory.Exists(root)) Directory.Delete(root, true); }
         }
 
-        // J20: receipt and screen layout
+        // receipt and screen layout
         [Fact]
         public void ReceiptLayoutMeasuresTextAndPlacesLabels()
         {
@@ -266,7 +266,7 @@ namespace Retail.Object.Tests
             Assert.Throws<JalvaNiaException>(() => display.NewData(E_ControlType.None));
         }
 
-        // J23: window stacking from another thread, card masking
+        // window stacking from another thread, card masking
         [DllImport("libX11")] private static extern IntPtr XOpenDisplay(IntPtr name);
         [DllImport("libX11")] private static extern int XCloseDisplay(IntPtr display);
         [DllImport("libX11")] private static extern int XFree(IntPtr data);

@@ -47,7 +47,7 @@ namespace Retail.Object.Tests
 
     public class PrintFormatTests
     {
-        // J2: a taxed sale paid in cash with a cash receipt, formatted for the receipt
+        // a taxed sale paid in cash with a cash receipt, formatted for the receipt
         [Fact]
         public void ConvertPrintFormatRoundsTheBillAndFillsItsPrintFields()
         {
@@ -121,7 +121,7 @@ namespace Retail.Object.Tests
 
         static string Taxes(POSH posh) => string.Join(" ", posh.POSTAXList.Select(t => $"{t.Tax_Code}:{ConvertUtil.Instance.RoundAmount(t.TaxTargetAmount, 2, 1)}/{ConvertUtil.Instance.RoundAmount(t.Tax, 2, 1)}"));
 
-        // J3: the POS taxes each line, except a no-tax line and a customer who pays no tax
+        // the POS taxes each line, except a no-tax line and a customer who pays no tax
         [Fact]
         public void SetPOSHTaxTaxesEachLine()
         {
@@ -203,7 +203,7 @@ namespace Retail.Object.Tests
 
     public class DiscountTests
     {
-        // J4: a bill discount of 10.00 over three lines of 10.00: 3.33 each, the cent left over goes on one line
+        // a bill discount of 10.00 over three lines of 10.00: 3.33 each, the cent left over goes on one line
         [Fact]
         public void DiscountBillSpreadsTheAmountAndPutsTheRemainderOnOneLine()
         {
@@ -267,7 +267,7 @@ namespace Retail.Object.Tests
 
     public class PromotionTests
     {
-        // J5: buy two, get one free, scanning the third item
+        // buy two, get one free, scanning the third item
         [Fact]
         public void ApplyPromotionGivesTheThirdItemFree()
         {
@@ -394,7 +394,7 @@ namespace Retail.Object.Tests
 
     public class MasterDataTests
     {
-        // J6: the lookups answer from the lists the program loaded after login
+        // the lookups answer from the lists the program loaded after login
         [Fact]
         public void MasterDataAnswersFromItsLists()
         {

@@ -24,7 +24,7 @@ namespace Retail.Object.Tests
             return speech;
         }
 
-        // J10: a spoken PLU, yes/no and member name reach the program's handlers
+        // a spoken PLU, yes/no and member name reach the program's handlers
         [Fact]
         public void RecognisedPhrasesReachTheirHandlers()
         {

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Retail.Object.Tests
 {
-    /// <summary> J17: the update check against files in LoginSystem.AppPath, and the updater program start. </summary>
+    /// <summary> The update check against files in LoginSystem.AppPath, and the updater program start. </summary>
     public class UpdateTests : IDisposable
     {
         private readonly string m_OldAppPath = LoginSystem.Instance.AppPath;
@@ -35,7 +35,7 @@ namespace Retail.Object.Tests
                    "<FileSize>" + size + "</FileSize><LastWriteTime>" + time + "</LastWriteTime></FileObject>";
         }
 
-        // J17: save the server, fetch the missing updater, then start it with the server, program type and login
+        // save the server, fetch the missing updater, then start it with the server, program type and login
         [Fact]
         public void UpdaterIsFetchedAndStarted()
         {

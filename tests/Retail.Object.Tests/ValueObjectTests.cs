@@ -5,7 +5,7 @@ namespace Retail.Object.Tests
 {
     public class ValueObjectTests
     {
-        // J1: row-state tracking through a real value object
+        // row-state tracking through a real value object
         [Fact]
         public void RowStateFollowsTheTransactionRules()
         {
