@@ -481,13 +481,13 @@ namespace Retail.Object
 
                 if (ConvertUtil.Instance.ToBoolean(promotion.ApplyOnLowesItemPrice) && promotion.PromotionType == "A")
                 {
-                    var asc_itemlist = posdlist.OrderBy(P => P.PromotionCode).OrderByDescending(P => ConvertUtil.Instance.ToDecimal(P.DefaultPrice)).GroupBy(P => P.Item_CODE).Select(P => new ItemQty(P.Key, P.Sum(Q => ToDecimal(Q.Quantity)))).ToList();
-                    var desc_itemlist = posdlist.OrderBy(P => P.PromotionCode).OrderBy(P => ConvertUtil.Instance.ToDecimal(P.DefaultPrice)).GroupBy(P => P.Item_CODE).Select(P => new ItemQty(P.Key, P.Sum(Q => ToDecimal(Q.Quantity)))).ToList();
+                    var desc_itemlist = posdlist.OrderBy(P => P.PromotionCode).OrderByDescending(P => ConvertUtil.Instance.ToDecimal(P.DefaultPrice)).GroupBy(P => P.Item_CODE).Select(P => new ItemQty(P.Key, P.Sum(Q => ToDecimal(Q.Quantity)))).ToList();
+                    var asc_itemlist = posdlist.OrderBy(P => P.PromotionCode).OrderBy(P => ConvertUtil.Instance.ToDecimal(P.DefaultPrice)).GroupBy(P => P.Item_CODE).Select(P => new ItemQty(P.Key, P.Sum(Q => ToDecimal(Q.Quantity)))).ToList();
 
                     int pqty = GetPromotioinSaleQty(promotion);
-                    while (asc_itemlist.Any(I => I.Qty >= 1))
+                    while (desc_itemlist.Any(I => I.Qty >= 1))
                     {
-                        var firstitem = asc_itemlist.First(I => I.Qty >= 1);
+                        var firstitem = desc_itemlist.First(I => I.Qty >= 1);
                         POSD newposd = null;
                         if (sales < pqty)
                         {
@@ -498,9 +498,9 @@ namespace Retail.Object
                         }
                         else
                         {
-                            newposd = GetNewPOSD(desc_itemlist.Where(AI => asc_itemlist.First(I => I.Item_CODE == AI.Item_CODE).Qty > 0).First().Item_CODE, posd);
+                            newposd = GetNewPOSD(asc_itemlist.Where(AI => desc_itemlist.First(I => I.Item_CODE == AI.Item_CODE).Qty > 0).First().Item_CODE, posd);
 
-                            var availableqty = asc_itemlist.First(I => I.Item_CODE == newposd.Item_CODE).Qty;
+                            var availableqty = desc_itemlist.First(I => I.Item_CODE == newposd.Item_CODE).Qty;
                             saleqty = ItemQtyDisplayMode == "2" ? 1 : availableqty >= promotion.ApplyQuantity ? promotion.ApplyQuantity : ConvertUtil.Instance.ToInt32(availableqty);
                             apply += saleqty;
                             if (apply >= promotion.ApplyQuantity)
@@ -512,7 +512,7 @@ namespace Retail.Object
 
                         }
                         newposd.Quantity = saleqty.ToString();
-                        asc_itemlist.First(I => I.Item_CODE == newposd.Item_CODE).Qty -= saleqty;
+                        desc_itemlist.First(I => I.Item_CODE == newposd.Item_CODE).Qty -= saleqty;
                         AppliedPOSDList.Add(newposd);
                         GroupingPromotion(promotion, apply);
                     }

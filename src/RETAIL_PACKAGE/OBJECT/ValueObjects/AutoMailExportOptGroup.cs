@@ -135,27 +135,27 @@ namespace Retail.Object
         {
             try
             {
-                Type GetType = obj.GetType();
+                Type type = obj.GetType();
 
-                if (GetType == typeof(XlsxExportOptions))
+                if (type == typeof(XlsxExportOptions))
                     return E_UGridExportOptions.Xlsx;
-                else if (GetType == typeof(XlsxExportOptions))
+                else if (type == typeof(XlsxExportOptions))
                     return E_UGridExportOptions.Xls;
-                else if (GetType == typeof(XlsExportOptions))
+                else if (type == typeof(XlsExportOptions))
                     return E_UGridExportOptions.Xls;
-                else if (GetType == typeof(PdfExportOptions))
+                else if (type == typeof(PdfExportOptions))
                     return E_UGridExportOptions.Pdf;
-                else if (GetType == typeof(TextExportOptions))
+                else if (type == typeof(TextExportOptions))
                     return E_UGridExportOptions.Txt;
-                else if (GetType == typeof(CsvExportOptions))
+                else if (type == typeof(CsvExportOptions))
                     return E_UGridExportOptions.Csv;
-                else if (GetType == typeof(ImageExportOptions))
+                else if (type == typeof(ImageExportOptions))
                     return E_UGridExportOptions.Graphic;
-                else if (GetType == typeof(MhtExportOptions))
+                else if (type == typeof(MhtExportOptions))
                     return E_UGridExportOptions.Mht;
-                else if (GetType == typeof(RtfExportOptions))
+                else if (type == typeof(RtfExportOptions))
                     return E_UGridExportOptions.Rtf;
-                else if (GetType == typeof(XpsExportOptions))
+                else if (type == typeof(XpsExportOptions))
                     return E_UGridExportOptions.Xps;
                 return E_UGridExportOptions.Xlsx;
             }

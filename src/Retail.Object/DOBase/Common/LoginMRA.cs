@@ -175,13 +175,13 @@ namespace Retail.Object
 			sb.AppendLine("UPDATE PB_POSUnit");
 			sb.AppendLine("SET reg_date = GETDATE() ");
 
-			List<KeyValuePair<string, string>> ali = pairs.ToList();
-			for (int i = 0; i < ali.Count; i++)
+			List<KeyValuePair<string, string>> pairlist = pairs.ToList();
+			for (int i = 0; i < pairlist.Count; i++)
 			{
-				if (!string.IsNullOrWhiteSpace(ali[i].Key))
+				if (!string.IsNullOrWhiteSpace(pairlist[i].Key))
 				{
-					string value = ali[i].Value == null ? "NULL" : "'" + EscapeSql(ali[i].Value) + "'";
-					sb.AppendLine(", [" + ali[i].Key.Replace("]", "]]") + "] = " + value);
+					string value = pairlist[i].Value == null ? "NULL" : "'" + EscapeSql(pairlist[i].Value) + "'";
+					sb.AppendLine(", [" + pairlist[i].Key.Replace("]", "]]") + "] = " + value);
 				}
 			}
 

@@ -493,11 +493,11 @@ namespace Retail.Object
                 lock (lock_obj)
                 {
                     List<Tax> list = new List<Tax>();
-                    TaxSalesH taxsaleshlist = TaxSalesHList.Find(p => p.TaxSalesH_CODE == taxsaleshcode);
+                    TaxSalesH taxsalesh = TaxSalesHList.Find(p => p.TaxSalesH_CODE == taxsaleshcode);
 
-                    if (taxsaleshlist == null || !taxsaleshlist.HIDE.Equals("0"))
+                    if (taxsalesh == null || !taxsalesh.HIDE.Equals("0"))
                         return list;
-                    List<TaxSalesD> taxlist = taxsaleshlist.TaxSalesDList.FindAll(p => p.TaxLocation_CODE == taxlocationcode);
+                    List<TaxSalesD> taxlist = taxsalesh.TaxSalesDList.FindAll(p => p.TaxLocation_CODE == taxlocationcode);
                     taxlist.Sort(delegate (TaxSalesD p1, TaxSalesD p2)
                     { return Util.ConvertUtil.Instance.ToInt32(p1.SNO).CompareTo(Util.ConvertUtil.Instance.ToInt32(p2.SNO)); });
 
@@ -523,12 +523,12 @@ namespace Retail.Object
             {
                 lock (lock_obj)
                 {
-                    TaxSalesH taxsaleshlist = TaxSalesHList.Find(p => p.TaxSalesH_CODE == taxsaleshcode);
+                    TaxSalesH taxsalesh = TaxSalesHList.Find(p => p.TaxSalesH_CODE == taxsaleshcode);
 
-                    if (taxsaleshlist == null || !taxsaleshlist.HIDE.Equals("0"))
+                    if (taxsalesh == null || !taxsalesh.HIDE.Equals("0"))
                         return false;
 
-                    return Util.ConvertUtil.Instance.ToBoolean(taxsaleshlist.TaxAdd);
+                    return Util.ConvertUtil.Instance.ToBoolean(taxsalesh.TaxAdd);
                 }
             }
             catch
