@@ -67,8 +67,7 @@ namespace Retail.Object
                 #region [통화코드]
                 try
                 {
-                    decimal dSNO = Convert.ToDecimal(this.CurrencyCodeName);
-                    this.CurrencyCodeName = string.Format("{0:n0}", dSNO);
+                    this.CurrencyCodeName = string.Format("{0:n0}", Convert.ToDecimal(this.CurrencyCodeName));
                 }
                 catch { }
                 #endregion

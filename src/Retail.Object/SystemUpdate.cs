@@ -127,8 +127,7 @@ namespace Retail.Object
 
                     if (ConvertUtil.Instance.ToString(fileobject.FileVersion) == string.Empty)
                     {
-                        DateTime LastTime = DateUtil.Instance.ToDateTime(fileobject.LastWriteTime);
-                        string mainstirng = DateUtil.Instance.GetFormatString(LastTime, DateUtil.DateTimeFormat.Seconds);
+                        string mainstirng = DateUtil.Instance.GetFormatString(DateUtil.Instance.ToDateTime(fileobject.LastWriteTime), DateUtil.DateTimeFormat.Seconds);
                         string updatestring = DateUtil.Instance.GetFormatString(Info.LastWriteTime, DateUtil.DateTimeFormat.Seconds);
 
                         if (mainstirng != updatestring)

@@ -8,8 +8,6 @@ namespace Retail.Object
         {
             try
             {
-                var ret = default(UnitCodeValue);
-
                 foreach (UnitCodeValue item in UnitCode<T>.GetMembers())
                 {
                     if (item.Value.Equals(value))
@@ -18,7 +16,7 @@ namespace Retail.Object
                     }
                 }
 
-                return ret;
+                return default(UnitCodeValue);
             }
             catch { throw; }
         }
@@ -27,8 +25,7 @@ namespace Retail.Object
         {
             try
             {
-                UnitCodeValue ret = UnitCode<T>.FindUnitCodeValue(value);
-                return ret.Code;
+                return UnitCode<T>.FindUnitCodeValue(value).Code;
             }
             catch { throw; }
         }
@@ -37,9 +34,7 @@ namespace Retail.Object
         {
             try
             {
-                LoginLanguage resource = LoginLanguage.Instance;
-                UnitCodeValue ret = UnitCode<T>.FindUnitCodeValue(value);
-                return resource.GetValue(ret.Code);
+                return LoginLanguage.Instance.GetValue(UnitCode<T>.FindUnitCodeValue(value).Code);
             }
             catch { throw; }
         }

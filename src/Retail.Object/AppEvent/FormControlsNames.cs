@@ -48,7 +48,7 @@ namespace Retail.Object
         {
             try
             {
-                List<KeyValuePair<string, object>> defaultpropskeyvaluepairs = ((IEnumerable<KeyValuePair<string, object>>)propskeyValuePairs).Where(p => string.IsNullOrWhiteSpace(p.Value.ToString()) || p.Value.ToString() == "%").ToList();
+                List<KeyValuePair<string, object>> defaultpropskeyvaluepairs = propskeyValuePairs.Where(p => string.IsNullOrWhiteSpace(p.Value.ToString()) || p.Value.ToString() == "%").ToList();
                 foreach (var item in defaultpropskeyvaluepairs) { propskeyValuePairs.Remove(item.Key); }
 
                 if (propskeyValuePairs.Count < 1) { return; }

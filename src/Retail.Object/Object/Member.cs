@@ -328,7 +328,7 @@ namespace Retail.Object
                 if (member == null)
                     return null;
 
-                var bS_User =
+                return
                     new BS_User()
                     {
                         user_id = member.Customer_CODE,
@@ -336,7 +336,6 @@ namespace Retail.Object
                         phone = member.Phone,
                         fingerprint_templates = member?.FingerPrintList.ConvertAll(f => (BS_FingerprintTemplate)f),
                     };
-                return bS_User;
             }
             catch
             {

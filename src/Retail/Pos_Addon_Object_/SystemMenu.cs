@@ -413,8 +413,7 @@ namespace Retail.Object
                 if (!File.Exists(addonfile))
                     throw new JalvaNiaException("Not Registered Assembly File!");
 
-                Assembly a = Assembly.LoadFile(addonfile);
-                m_ISendMail = a.CreateInstance("Addon.SendMail.SendMail", true, BindingFlags.CreateInstance, null, null, null, null) as ISendMail;
+                m_ISendMail = Assembly.LoadFile(addonfile).CreateInstance("Addon.SendMail.SendMail", true, BindingFlags.CreateInstance, null, null, null, null) as ISendMail;
                 if (m_ISendMail == null)
                     throw new JalvaNiaException("Not Registered Assembly File!");
             }

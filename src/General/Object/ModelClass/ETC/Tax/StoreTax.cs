@@ -446,8 +446,7 @@ namespace Retail.Object
                 }
                 else
                 {
-                    decimal taxaddamount = (tax.TaxIncludeTaxCHK.Equals("1") ? beforevat : 0);
-                    price = price + taxaddamount;
+                    price = price + (tax.TaxIncludeTaxCHK.Equals("1") ? beforevat : 0);
                     vatamount = GetRateVat(price, tax.Rate, false, TaxGbn);
                 }
 
