@@ -645,7 +645,7 @@ namespace Retail.Object
                 this.Store_CODE = LoginEmployee.Instance.Store_CODE;
                 this.POS_CODE = LoginPOS.Instance.POSCode;
                 this.HDATE = "";
-                this.BillType = "10";//指示书
+                this.BillType = POSH.UnitCodeBillType.SaleBasic.Value;//指示书
                 this.HNO = "";
                 this.SNO = 0;
                 this.Warehouse_CODE = LoginPOS.Instance.DefaultWareHouseCode;

@@ -52,7 +52,7 @@ namespace Retail.Object
                 this.Store_CODE = LoginEmployee.Instance.Store_CODE;
                 this.POS_CODE = LoginPOS.Instance.POSCode;
                 this.HDATE = "";
-                this.BillType = "10";
+                this.BillType = POSH.UnitCodeBillType.SaleBasic.Value;
                 this.HNO = "";
                 this.INO = "";
                 this.SNO = 0;

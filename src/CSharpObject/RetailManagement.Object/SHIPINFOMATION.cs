@@ -91,7 +91,7 @@ namespace Retail.Object
                 this.POS_CODE = "";
                 this.Store_CODE = "";
                 this.HDATE = "";
-                this.BillType = "10";
+                this.BillType = POSH.UnitCodeBillType.SaleBasic.Value;
                 this.HNO = "";
                 this.Customer_CODE = "";
                 this.FinishCHK = "0";

@@ -472,7 +472,7 @@ namespace Retail.Object
                 this.Customer.ConvertPrintFormat();
 
                 PaymentCash = ConvertUtil.Instance.RoundAmount(paymentCash, LoginSystem.Instance.AmountPointCount, LoginSystem.Instance.RountType1);
-                PaidAmount = ConvertUtil.Instance.RoundAmount(totalPayment + ConvertUtil.Instance.ToDecimal(ChangeAmount) + (BillType == "10" ? ConvertUtil.Instance.ToDecimal(Deposit) : 0), LoginSystem.Instance.AmountPointCount, LoginSystem.Instance.RountType1);
+                PaidAmount = ConvertUtil.Instance.RoundAmount(totalPayment + ConvertUtil.Instance.ToDecimal(ChangeAmount) + (BillType == UnitCodeBillType.SaleBasic.Value ? ConvertUtil.Instance.ToDecimal(Deposit) : 0), LoginSystem.Instance.AmountPointCount, LoginSystem.Instance.RountType1);
             }
             catch
             {

@@ -200,7 +200,7 @@ namespace Retail.Object
                 this.Store_CODE = "";
                 this.POS_CODE = "";
                 this.HDATE = "";
-                this.BillType = "10";
+                this.BillType = POSH.UnitCodeBillType.SaleBasic.Value;
                 this.HNO = "";
                 this.SNO = "";
                 this.ManageSection = "C";

@@ -190,7 +190,7 @@ namespace Retail.Object
                     return false;
                 }
                 m_ReturnData = (ReturnData)Marshal.PtrToStructure(m_PtrResult, typeof(ReturnData));
-                if (m_ReturnData.RxCode != 241)
+                if (m_ReturnData.RxCode != IrisConst.REGISTRATION_SUCCESS)
                 {
                     // Regi 실패
                     IrisIDDelete(id);
@@ -238,7 +238,7 @@ namespace Retail.Object
                     return null;
                 }
                 m_ReturnData = (ReturnData)Marshal.PtrToStructure(m_PtrResult, typeof(ReturnData));
-                if (m_ReturnData.RxCode != 180)
+                if (m_ReturnData.RxCode != IrisConst.TEMPLATE_RETRIEVAL_COMPLETE)
                 {
                     // Database에서 등록되지 않음
                     return null;
@@ -339,7 +339,7 @@ namespace Retail.Object
                 if (m_PtrResult == IntPtr.Zero)
                     return false;
                 m_ReturnData = (ReturnData)Marshal.PtrToStructure(m_PtrResult, typeof(ReturnData));
-                if (m_ReturnData.RxCode == 242)
+                if (m_ReturnData.RxCode == IrisConst.IDENTIFICATION_SUCCESS)
                 {
                     // 매칭 성공
                     return true;
@@ -377,7 +377,7 @@ namespace Retail.Object
                 }
 
                 ReturnData lx_Result = (ReturnData)Marshal.PtrToStructure(m_PtrResult, typeof(ReturnData));
-                if (lx_Result.RxCode == 243)
+                if (lx_Result.RxCode == IrisConst.DELETION_SUCCESS)
                 {
                     // 성능테스트 ID 삭제성공
                     return true;

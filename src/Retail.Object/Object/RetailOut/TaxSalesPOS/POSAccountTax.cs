@@ -40,7 +40,7 @@ namespace Retail.Object.ValueObject
                 Store_CODE = LoginEmployee.Instance.Store_CODE;      /* 매장 코드 */
                 POS_CODE = LoginPOS.Instance.POSCode;        /* 포스 코드 */
                 HDATE = "";           /* 매출 날짜 */
-                BillType = "10";        /* 거래구분 */
+                BillType = POSH.UnitCodeBillType.SaleBasic.Value;        /* 거래구분 */
                 HNO = "";             /* 매출 번호 */
                 INO = "";             /* 거래번호 */
                 SNO = 0;                /* 항목번호 */
