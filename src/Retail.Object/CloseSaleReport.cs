@@ -210,13 +210,6 @@ namespace Retail.Object
                                     sHCost = Retail.Util.ConvertUtil.Instance.ToString(DataSet.Tables[0].Rows[j][4]);
                                     break;
                                 }
-                                else
-                                {
-                                    sTranCnt = "0";
-                                    sSales = "0.00";
-                                    sHSales = "0.00";
-                                    sHCost = "0.00";
-                                }
                             }
 
                             PrintLine = Store_ID + "|" + sHDate + "|" + LastCount + "|" + sHTime + "|" + sTranCnt + "|" + sSales + "|" + sHSales + "|" + sHCost + "|0";
