@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.IO;
 using System.Diagnostics;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 using Retail.DataAccess;
@@ -200,10 +201,10 @@ namespace Retail.Object
                     process.StartInfo.FileName = Path.Combine(LoginSystem.Instance.AppPath, "Retail.Update.exe");
                     process.StartInfo.WorkingDirectory = LoginSystem.Instance.AppPath;
                     process.StartInfo.Arguments = string.Format("{0} {1} {2} {3}",
-                                                                SystemUpdate.Instance.UpdateServerURL,
-                                                                programtype,
-                                                                LoginEmployee.Instance.LoginID,
-                                                                LoginEmployee.Instance.LoginPwd);
+                                                                QuoteArgument(SystemUpdate.Instance.UpdateServerURL),
+                                                                QuoteArgument(programtype),
+                                                                QuoteArgument(LoginEmployee.Instance.LoginID),
+                                                                QuoteArgument(LoginEmployee.Instance.LoginPwd));
                     process.Start();
                 }
             }
@@ -211,6 +212,14 @@ namespace Retail.Object
             {
                 throw;
             }
+        }
+
+        /// <summary>
+        /// 명령줄 인수 하나를 따옴표로 묶는다 (공백, 따옴표, 빈 값도 인수 하나로 전달)
+        /// </summary>
+        private static string QuoteArgument(string value)
+        {
+            return "\"" + Regex.Replace(Regex.Replace(value ?? "", @"(\\*)""", @"$1$1\"""), @"(\\+)$", "$1$1") + "\"";
         }
     }
 }

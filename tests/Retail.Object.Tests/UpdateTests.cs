@@ -35,13 +35,13 @@ namespace Retail.Object.Tests
                    "<FileSize>" + size + "</FileSize><LastWriteTime>" + time + "</LastWriteTime></FileObject>";
         }
 
-        // save the server, fetch the missing updater, then start it with the server, program type and login
+        // save the server, fetch the missing updater, then start it with the server, program type and login, each one argument
         [Fact]
         public void UpdaterIsFetchedAndStarted()
         {
             SystemUpdate.Instance.UpdateServerURL = "127.0.0.1:8080";
             LoginEmployee.Instance.LoginID = "admin";
-            LoginEmployee.Instance.LoginPwd = "secret";
+            LoginEmployee.Instance.LoginPwd = "my secret";
             SystemUpdate.Instance.SaveUpdateINI();
             Assert.Contains("URL=127.0.0.1:8080", File.ReadAllText(Path.Combine(m_Dir, "Update.ini")));
 
@@ -57,7 +57,7 @@ namespace Retail.Object.Tests
             string args = Path.Combine(m_Dir, "Retail.Update.args");
             for (int i = 0; i < 200 && !File.Exists(args); i++) Thread.Sleep(100);
             Thread.Sleep(200);
-            Assert.Equal(new[] { "127.0.0.1:8080", "P", "admin", "secret" }, File.ReadAllLines(args));
+            Assert.Equal(new[] { "127.0.0.1:8080", "P", "admin", "my secret" }, File.ReadAllLines(args));
         }
 
         // a local file is compared by its version; with no version by time to the second, then size
