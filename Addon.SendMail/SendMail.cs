@@ -4,6 +4,7 @@ using System.IO;
 using System.Net;
 using System.Net.Mail;
 using System.Net.Sockets;
+using System.Runtime.CompilerServices;
 using System.Threading;
 using Retail.Object;
 using Retail.Util;
@@ -103,6 +104,7 @@ namespace Addon.SendMail
         /// <summary>
         /// 자동전송 데몬 시작
         /// </summary>
+        [MethodImpl(MethodImplOptions.Synchronized)] // 중지 도중의 시작은 중지가 끝난 뒤에 (새 데몬이 중지 신호를 받지 않도록)
         public void StartDeamon()
         {
             try
@@ -140,6 +142,7 @@ namespace Addon.SendMail
         /// <summary>
         /// 데몬 중지 (남은 대기열은 다시 시작하면 전송)
         /// </summary>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public void StopDeamon()
         {
             try
